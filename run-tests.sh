@@ -1,13 +1,14 @@
 #!/usr/bin/env bash
 # Builds every project and runs the tests under Mono in a virtual X display, against a
-# registry in a fresh temporary folder. Ends with the line "N passed, N failed".
+# registry in a fresh temporary folder (MONO_REGISTRY_PATH holds the machine's keys, HOME the user's). Ends with the line "N passed, N failed".
 set -u
 cd "$(dirname "$0")"
 dotnet build MelraFenIxvaLin.slnx -nologo -v q || exit 1
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 scratch=$(mktemp -d)
 trap 'rm -rf "$scratch"' EXIT
-export MONO_REGISTRY_PATH="$scratch/registry" MONO_IOMAP=all TMPDIR="$scratch"
+mkdir -p "$scratch/home"
+export MONO_REGISTRY_PATH="$scratch/registry" HOME="$scratch/home" MONO_IOMAP=all TMPDIR="$scratch"
 xvfb-run -a mono "$runner" out/tests/MelraFen.IxvaLin.Tests.dll -noshadow -xml "$scratch/results.xml" | tee "$scratch/log"
 status=${PIPESTATUS[0]}
 python3 - "$scratch/results.xml" <<'PY'
