@@ -8,6 +8,10 @@ using MelraFen.IxvaLin.Plugins;
 using Microsoft.Win32;
 using Xunit;
 
+// One test at a time: CloseDialogs closes the modal forms of the whole process, and the forms of
+// all tests share one message loop under Mono.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace MelraFen.IxvaLin.Tests
 {
 	/// <summary>
@@ -37,6 +41,12 @@ namespace MelraFen.IxvaLin.Tests
 		public static T Field<T>(object plugin, string name)
 		{
 			return (T) plugin.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(plugin);
+		}
+
+		/// <summary>Clicks a button of the plugin, as the user does, whether it is shown or not.</summary>
+		public static void Click(Control button)
+		{
+			typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(button, new object[] {EventArgs.Empty});
 		}
 
 		/// <summary>Writes a value into the test's registry (a fresh folder for each run).</summary>

@@ -632,7 +632,7 @@ namespace MelraFen.IxvaLin.Plugins {
                     // HKEY_CURRENT_USER, "Software\Microsoft\Windows\CurrentVersion\Policies\Explorer",
                     //     "NoActiveDesktopChanges", REG_DWORD, 1, DenyActiveDesktopSettings
 
-                    DWORD_Value = GetRegValue (@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Windows\CurrentVersion\Policies\ActiveDesktop", "NoDeletingComponent", "0").ToString().ToLower();
+                    DWORD_Value = GetRegValue (@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Windows\CurrentVersion\Policies\ActiveDesktop", "NoDeletingComponents", "0").ToString().ToLower();
                     b = (DWORD_Value == "1" || DWORD_Value == "yes");
                     DenyDeletingActiveElements.Checked = b;
                     // HKEY_LOCAL_MACHINE, "Software\Microsoft\Windows\CurrentVersion\Policies\ActiveDesktop",
@@ -704,7 +704,7 @@ namespace MelraFen.IxvaLin.Plugins {
                 SetRegValue (@"HKEY_CURRENT_USER\Software\Microsoft\Windows\CurrentVersion\Policies\Explorer", "NoActiveDesktopChanges", DenyActiveDesktopSettings.Checked ? "1" : null);
                 // HKEY_CURRENT_USER, "Software\Microsoft\Windows\CurrentVersion\Policies\Explorer",
                 //     "NoActiveDesktopChanges", REG_DWORD, 1, DenyActiveDesktopSettings
-                SetRegValue (@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Windows\CurrentVersion\Policies\ActiveDesktop", "NoDeletingComponent", DenyDeletingActiveElements.Checked ? "1" : null);
+                SetRegValue (@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Windows\CurrentVersion\Policies\ActiveDesktop", "NoDeletingComponents", DenyDeletingActiveElements.Checked ? "1" : null);
                 // HKEY_LOCAL_MACHINE, "Software\Microsoft\Windows\CurrentVersion\Policies\ActiveDesktop",
                 //     "NoDeletingComponent", REG_DWORD, 0, Allow deletion of active components
                 SetRegValue (@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Windows\CurrentVersion\Policies\ActiveDesktop", "NoComponents", DenyActiveElements.Checked ? "1" : null);

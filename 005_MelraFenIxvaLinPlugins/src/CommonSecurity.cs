@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.IO;
 
 using log4net;
-using Win32;
 using MelraFen.IxvaLin.SerializationHelpers;
 
 #endregion

@@ -90,7 +90,7 @@ namespace MelraFen.IxvaLin.Plugins
 
                 regValue = GetRegValue(
                     @"HKEY_CURRENT_USER\Control Panel\don't load",
-                    "Intecpl.cpl",
+                    "Inetcpl.cpl",
                     "0").ToString().ToLower();
                 HideIntecpl.Checked = regValue == "no";
 
@@ -278,7 +278,7 @@ namespace MelraFen.IxvaLin.Plugins
                     "Hdwwiz.cpl",
                     HideHdwwiz.Checked ? "no" : null);
                 SetRegValue(@"HKEY_CURRENT_USER\Control Panel\don't load",
-                    "Intecpl.cpl",
+                    "Inetcpl.cpl",
                     HideIntecpl.Checked ? "no" : null);
                 SetRegValue(@"HKEY_CURRENT_USER\Control Panel\don't load",
                     "Intl.cpl",

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using log4net;
 using Microsoft.Win32;
 
-using MelraFen.Win32.Win32Wrapper;
 using MelraFen.IxvaLin.SerializationHelpers;
 
 namespace MelraFen.IxvaLin.Plugins
@@ -279,7 +278,7 @@ namespace MelraFen.IxvaLin.Plugins
 			{
                 // Resolves to ShellIconCache in the parent of the system directory, so with a
                 // system directory of C:\Windows\System32 the path is C:\Windows\ShellIconCache.
-                string iconcachedb = Path.Combine(Directory.GetParent(Environment.SystemDirectory).FullName, @"ShellIconCache");
+                string iconcachedb = System.IO.Path.Combine(Directory.GetParent(Environment.SystemDirectory).FullName, @"ShellIconCache");
                 // File.Delete does not throw when the file is absent, so clicking repair with no
                 // cache file present is a silent no-op.
                 File.Delete(iconcachedb);

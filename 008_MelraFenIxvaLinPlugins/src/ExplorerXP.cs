@@ -404,6 +404,7 @@ namespace MelraFen.IxvaLin.Plugins
 			try
 			{
 				object temp = this.GetRegValue(@"HKEY_CURRENT_USER\Software\Microsoft\Windows\CurrentVersion\Policies\Explorer", "NoStrCmpLogical", "0").ToString().ToLower();
+				NoStrCmpLogical.Checked = temp.ToString().ToLower() != "0";
 				temp = this.GetRegValue(@"HKEY_CLASSES_ROOT\Applications\zipfldr.dll", "NoOpenWith", "0").ToString().ToLower();
 				ShowZipAsFolder.Checked = temp.ToString().ToLower() == "";
                 temp = this.GetRegValue(@"HKEY_CURRENT_USER\Software\Microsoft\Windows\CurrentVersion\Policies\Explorer", "DisablePersonalDirChange", "0").ToString().ToLower();

@@ -274,7 +274,7 @@ namespace MelraFen.IxvaLin.Plugins
             {
                 // Lese die Datei sysoc.inf aus dem inf-Verzeichnis. 
                 string windowsFolder = Directory.GetParent(Environment.GetFolderPath(Environment.SpecialFolder.System)).FullName;
-                string sysocFile = Path.Combine(windowsFolder, "inf\\sysoc.inf");
+                string sysocFile = System.IO.Path.Combine(windowsFolder, "inf\\sysoc.inf");
 
                 // Oeffne die Datei
                 StreamReader sr = new StreamReader(sysocFile);

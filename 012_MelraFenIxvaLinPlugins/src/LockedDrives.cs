@@ -9,7 +9,7 @@ namespace MelraFen.IxvaLin.Plugins
     /// <summary>
     /// This Plugin lets the user decide which drives should not be visible in explorer.
     /// </summary>
-    public class LockedDrives : MelraFen.IxvaLin.Plugin
+    public class LockedDrives : MelraFen.IxvaLin.Plugins.Plugin
     {
         /// <summary>
         /// The RegistryKey of interest
@@ -161,7 +161,7 @@ namespace MelraFen.IxvaLin.Plugins
         {
             try
             {
-                object o = GetRegValue(regKey, "NoViewOnDrive", null);
+                object o = GetRegValue(regKey, "NoViewOnDrive", 0);
                 // When the value is absent, every box keeps its default unchecked state.
                 if (o != null)
                 {

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using log4net;
-using Win32;
 using Microsoft.Win32;
 using System.Windows.Forms;
 using System.ComponentModel;

@@ -12,7 +12,7 @@ namespace MelraFen.IxvaLin.Plugins
 	/// <summary>
 	/// Summary description for DrivesXP.
 	/// </summary>
-	public class DrivesXP : MelraFen.IxvaLin.Plugin
+	public class DrivesXP : MelraFen.IxvaLin.Plugins.Plugin
 	{
 		private Infragistics.Win.Misc.UltraButton NoLowDiskSpaceChecksInfo;
 		private Infragistics.Win.UltraWinEditors.UltraCheckEditor NoLowDiskSpaceChecks;

@@ -237,6 +237,7 @@ namespace MelraFen.IxvaLin.Plugins
                 string noRunOn = this.GetRegValue(
                     @"HKEY_CURRENT_USER\Software\Microsoft\Windows\CurrentVersion\Policies\Explorer",
                     "DisallowRun", "0").ToString().ToLower();
+                DisallowRun.Items.Clear();
 
                 // The flag is lowercased before comparison, and a missing DisallowRun value falls
                 // back to "0", so the list is filled only when the value is present and is neither
@@ -307,7 +308,7 @@ namespace MelraFen.IxvaLin.Plugins
                     {
                         // Only the file name is kept, without its folder, and a name already in
                         // the list is added again.
-                        DisallowRun.Items.Add(Path.GetFileName(fileName));
+                        DisallowRun.Items.Add(System.IO.Path.GetFileName(fileName));
                     }
                 }
             }

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Win32;
 using log4net;
 using MelraFen.IxvaLin.SerializationHelpers;
 using Microsoft.Win32;
@@ -84,12 +83,12 @@ namespace MelraFen.IxvaLin.Plugins
             this.extender.SetCanExport(this.SilentAcquisition, true);
             this.extender.SetCanReset(this.SilentAcquisition, true);
             this.extender.SetCanUndo(this.SilentAcquisition, true);
-            this.extender.SetIsInfoButtonOf(this.SilentAcquisition, "Checked");
+            this.extender.SetIsInfoButtonOf(this.SilentAcquisition, "");
             this.SilentAcquisition.Location = new System.Drawing.Point(16, 80);
             this.SilentAcquisition.Name = "SilentAcquisition";
             this.extender.SetRecommendedPerformanceValue(this.SilentAcquisition, "");
             this.extender.SetRecommendedSecurityValue(this.SilentAcquisition, "");
-            this.extender.SetSerializedProperty(this.SilentAcquisition, "");
+            this.extender.SetSerializedProperty(this.SilentAcquisition, "Checked");
             this.SilentAcquisition.Size = new System.Drawing.Size(408, 24);
             this.SilentAcquisition.TabIndex = 1;
             this.extender.SetTagResource(this.SilentAcquisition, "SilentAcquisition.Tag");
@@ -147,12 +146,12 @@ namespace MelraFen.IxvaLin.Plugins
             this.extender.SetCanExport(this.UpgradeCodecPrompt, true);
             this.extender.SetCanReset(this.UpgradeCodecPrompt, true);
             this.extender.SetCanUndo(this.UpgradeCodecPrompt, true);
-            this.extender.SetIsInfoButtonOf(this.UpgradeCodecPrompt, "Checked");
+            this.extender.SetIsInfoButtonOf(this.UpgradeCodecPrompt, "");
             this.UpgradeCodecPrompt.Location = new System.Drawing.Point(16, 112);
             this.UpgradeCodecPrompt.Name = "UpgradeCodecPrompt";
             this.extender.SetRecommendedPerformanceValue(this.UpgradeCodecPrompt, "");
             this.extender.SetRecommendedSecurityValue(this.UpgradeCodecPrompt, "");
-            this.extender.SetSerializedProperty(this.UpgradeCodecPrompt, "");
+            this.extender.SetSerializedProperty(this.UpgradeCodecPrompt, "Checked");
             this.UpgradeCodecPrompt.Size = new System.Drawing.Size(408, 24);
             this.UpgradeCodecPrompt.TabIndex = 5;
             this.extender.SetTagResource(this.UpgradeCodecPrompt, "UpgradeCodecPrompt.Tag");
@@ -330,6 +329,7 @@ namespace MelraFen.IxvaLin.Plugins
                     {
                         SilentAcquisition.Checked = true;
                     }
+                    else SilentAcquisition.Checked = false;
                 }
                 catch
                 {
@@ -345,6 +345,7 @@ namespace MelraFen.IxvaLin.Plugins
                     {
                         UpgradeCodecPrompt.Checked = true;
                     }
+                    else UpgradeCodecPrompt.Checked = false;
                 }
                 catch
                 {
@@ -361,6 +362,7 @@ namespace MelraFen.IxvaLin.Plugins
                     {
                         SendUserGUID.Checked = true;
                     }
+                    else SendUserGUID.Checked = false;
                 }
                 catch
                 {

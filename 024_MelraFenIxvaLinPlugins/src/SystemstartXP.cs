@@ -9,20 +9,14 @@ using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using log4net;
-using MelraFen.IxvaLin.Locking;
-using MelraFen.IxvaLin.Log;
 using MelraFen.IxvaLin.Plugins;
-using MelraFen.IxvaLin.Tweaker;
-using MelraFen.IxvaLin.XPORTABLE;
 using MelraFen.IxvaLin.SerializationHelpers;
 using System.Xml.XPath;
 using System.Resources;
 using Microsoft.Win32;
 
 using MelraFen.IxvaLin;
-using MelraFen.IxvaLin.Helpers;
 using System.Runtime.InteropServices;
-using MelraFen.IxvaLin.Shell;
 
 namespace MelraFen.IxvaLin.Plugins
 {
@@ -376,7 +370,7 @@ namespace MelraFen.IxvaLin.Plugins
     			try{
    			string s;
     				try{                  
-              				 s = GetRegValue(prefetchKey, "RootDirPath", "").ToString();
+              				 s = GetRegValue(prefetchKey, "RootDirPath", "Prefetch").ToString();
 					 
 					 DirectoryInfo rootDir = new DirectoryInfo(System.Environment.GetFolderPath(System.Environment.SpecialFolder.System));
 					 rootDir = new DirectoryInfo(rootDir.Parent.FullName);
@@ -385,7 +379,7 @@ namespace MelraFen.IxvaLin.Plugins
 					 // folder, found as the parent of the system folder; for example "Prefetch"
 					 // with system folder C:\Windows\System32 becomes C:\Windows\Prefetch.
 					 if ( s.IndexOf(":\\")<0) {	// no path: convert to path where windows is located    				
-					 	s = Path.Combine(rootDir.FullName, s);
+					 	s = System.IO.Path.Combine(rootDir.FullName, s);
 					 }
 	   		 		 this.prefetchFolder.Text = s;
    					s = GetRegValue(prefetchKey, "EnablePrefetcher", "3").ToString();      

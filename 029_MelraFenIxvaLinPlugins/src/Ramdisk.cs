@@ -7,7 +7,7 @@ using Infragistics.Win.UltraWinEditors;
 
 namespace MelraFen.IxvaLin.Plugins
 {
-    public partial class RAMDisk : MelraFen.IxvaLin.Plugin
+    public partial class RAMDisk : Plugin
     {
         public RAMDisk()
             : this(null, null)

@@ -35,7 +35,7 @@ namespace MelraFen.IxvaLin.Plugins {
 				HiddenDrives.Items.Add(Convert.ToChar(i).ToString());
 			}
 
-			((Plugin)this).text.Text = Text + TestVersion;
+			this.text.Text = Text + TestVersion;
 		}
 		
 		private void InitializeComponent() {
@@ -154,7 +154,7 @@ namespace MelraFen.IxvaLin.Plugins {
 					
 					// When the value is absent no box is ticked; the letters keep their default
 					// unchecked state.
-					Object regvalueNoDrives = GetRegValue(regKey, "NoDrives", null);
+					Object regvalueNoDrives = GetRegValue(regKey, "NoDrives", 0);
 					if (regvalueNoDrives != null) {
 						int hider = Convert.ToInt32(regvalueNoDrives);
 						int nr;

@@ -173,7 +173,7 @@ namespace MelraFen.IxvaLin.Plugins
 				try
 				{
 					// Config.NT is read from the system folder, not from the Windows root.
-					string osPath = Path.Combine(
+					string osPath = System.IO.Path.Combine(
 										Environment.GetFolderPath(System.Environment.SpecialFolder.System), 
 										"Config.NT");
 					sr = new StreamReader(osPath);
@@ -186,10 +186,7 @@ namespace MelraFen.IxvaLin.Plugins
 					// The check depends only on whether the "off" group matched. A match without
 					// that group, and no match at all, both leave "off" unsuccessful.
 					Match m = this.regex.Match(configContents);
-					if (!m.Groups["off"].Success)
-					{
-						this.NTCMDPROMPT.Checked = true;
-					}
+					this.NTCMDPROMPT.Checked = m.Success && !m.Groups["off"].Success;
 				}
 				catch
 				{

@@ -9,7 +9,6 @@ using Microsoft.Win32;
 using System.Text;
 
 using log4net;
-using Win32;
 using MelraFen.IxvaLin.SerializationHelpers;
 
 namespace MelraFen.IxvaLin.Plugins
@@ -968,8 +967,8 @@ namespace MelraFen.IxvaLin.Plugins
                 else
                 {
                     string sPath = Directory.GetParent(System.Environment.GetFolderPath(System.Environment.SpecialFolder.System)).FullName;
-                    sPath = Path.Combine(sPath, @"Media");
-                    sPath = Path.Combine(sPath, @"start.wav");
+                    sPath = System.IO.Path.Combine(sPath, @"Media");
+                    sPath = System.IO.Path.Combine(sPath, @"start.wav");
                     SetRegValue(@"HKEY_CURRENT_USER\AppEvents\Schemes\Apps\Explorer\Navigating\.current", "", sPath);
                 }
 

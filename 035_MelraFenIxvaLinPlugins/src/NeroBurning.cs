@@ -6,7 +6,6 @@ using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using log4net;
-using Win32;
 using MelraFen.IxvaLin.SerializationHelpers;
 
 namespace MelraFen.IxvaLin.Plugins

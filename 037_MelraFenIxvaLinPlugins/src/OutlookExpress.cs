@@ -544,12 +544,13 @@ namespace MelraFen.IxvaLin.Plugins
             try
             {
                 // Identities
+                Identity.Items.Clear();
                 string[] subKeys = GetRegSubKeys(identityRootKey);
                 string user;
                 Infragistics.Win.ValueListItem valueListItem;
                 foreach (string subkey in subKeys)
                 {
-                    user = GetRegValue(Path.Combine(identityRootKey, subkey), "UserName", "").ToString();
+                    user = GetRegValue(System.IO.Path.Combine(identityRootKey, subkey), "UserName", "").ToString();
                     valueListItem = Identity.Items.Add(user);
                     // Hashtable.Add throws on a duplicate user name, so two identities with the
                     // same UserName (or two with none, both "") end the loop early. The rest of
@@ -562,11 +563,11 @@ namespace MelraFen.IxvaLin.Plugins
 
                 // spellcheck
                 proofPath = Environment.GetFolderPath(Environment.SpecialFolder.CommonProgramFiles);
-                proofPath = Path.Combine(proofPath, @"Microsoft Shared\Proof");
+                proofPath = System.IO.Path.Combine(proofPath, @"Microsoft Shared\Proof");
                 // The checkbox can only be toggled when the alternative dictionary MSSP3GEP.LEX
                 // exists.
-                NewSpellCheck.Enabled = File.Exists(Path.Combine(proofPath, "MSSP3GEP.LEX"));
-                NewSpellCheck.Checked = File.Exists(Path.Combine(proofPath, "MSSP3GEA.TMP"));
+                NewSpellCheck.Enabled = File.Exists(System.IO.Path.Combine(proofPath, "MSSP3GEP.LEX"));
+                NewSpellCheck.Checked = File.Exists(System.IO.Path.Combine(proofPath, "MSSP3GEA.TMP"));
 
                 // Outlook Contacts
                 string buffer;
@@ -605,11 +606,11 @@ namespace MelraFen.IxvaLin.Plugins
                 // nothing is selected or the name is not in the table; the outer catch then
                 // reloads the settings.
                 string identityKey = identities[Identity.SelectedItem.DisplayText].ToString();
-                identityKey = Path.Combine(identityRootKey, identityKey);
-                identityKey = Path.Combine(identityKey, @"Software\Microsoft\Outlook Express\5.0");
+                identityKey = System.IO.Path.Combine(identityRootKey, identityKey);
+                identityKey = System.IO.Path.Combine(identityKey, @"Software\Microsoft\Outlook Express\5.0");
 
                 SetRegValue(identityKey, "Read in Plain Text only", ReadInPlainTextOnly.Checked ? 1 : 0);
-                string mailKey = Path.Combine(identityKey, @"Mail");
+                string mailKey = System.IO.Path.Combine(identityKey, @"Mail");
                 SetRegValue(mailKey, "Save Attachments", SaveAttachments.Checked ? 1 : 0);
                 // An empty caption is written as null, which keeps the window title value from
                 // being saved as an empty string.
@@ -626,16 +627,16 @@ namespace MelraFen.IxvaLin.Plugins
                         // Keep the copy order: the current MSSP3GEA.LEX is saved to MSSP3GEA.TMP
                         // before MSSP3GEP.LEX overwrites it, so the unchecked branch can restore
                         // it. Load treats the presence of MSSP3GEA.TMP as "new dictionary active".
-                        File.Copy(Path.Combine(proofPath, "MSSP3GEA.LEX"), Path.Combine(proofPath, "MSSP3GEA.TMP"), true);
-                        File.Copy(Path.Combine(proofPath, "MSSP3GEP.LEX"), Path.Combine(proofPath, "MSSP3GEA.LEX"), true);
+                        File.Copy(System.IO.Path.Combine(proofPath, "MSSP3GEA.LEX"), System.IO.Path.Combine(proofPath, "MSSP3GEA.TMP"), true);
+                        File.Copy(System.IO.Path.Combine(proofPath, "MSSP3GEP.LEX"), System.IO.Path.Combine(proofPath, "MSSP3GEA.LEX"), true);
                     }
                     else
                     {
                         // Restores the saved dictionary and deletes the .TMP marker, so the next
                         // load shows the box unchecked. If no .TMP exists the copy throws; the
                         // inner catch logs it and the registry writes below still run.
-                        File.Copy(Path.Combine(proofPath, "MSSP3GEA.TMP"), Path.Combine(proofPath, "MSSP3GEA.LEX"), true);
-                        File.Delete(Path.Combine(proofPath, "MSSP3GEA.TMP"));
+                        File.Copy(System.IO.Path.Combine(proofPath, "MSSP3GEA.TMP"), System.IO.Path.Combine(proofPath, "MSSP3GEA.LEX"), true);
+                        File.Delete(System.IO.Path.Combine(proofPath, "MSSP3GEA.TMP"));
                     }
                 }
                 catch(Exception exc)
@@ -677,12 +678,12 @@ namespace MelraFen.IxvaLin.Plugins
             try
             {
                 string identityKey = identities[Identity.SelectedItem.DisplayText].ToString();
-                identityKey = Path.Combine(identityRootKey, identityKey);
-                identityKey = Path.Combine(identityKey, @"Software\Microsoft\Outlook Express\5.0");
+                identityKey = System.IO.Path.Combine(identityRootKey, identityKey);
+                identityKey = System.IO.Path.Combine(identityKey, @"Software\Microsoft\Outlook Express\5.0");
 
                 string buffer = GetRegValue(identityKey, "Read in Plain Text only", "0").ToString().ToLower();
                 ReadInPlainTextOnly.Checked = buffer == "yes" || buffer == "1"; ;
-                string mailKey = Path.Combine(identityKey, @"Mail");
+                string mailKey = System.IO.Path.Combine(identityKey, @"Mail");
                 buffer = GetRegValue(mailKey, "Save Attachments", "0").ToString().ToLower();
                 SaveAttachments.Checked = buffer == "yes" || buffer == "1";
                 buffer = GetRegValue(identityKey, "WindowTitle", "").ToString();

@@ -281,16 +281,13 @@ namespace MelraFen.IxvaLin.Plugins
 				// Splitting before the length check is harmless: an empty value splits into one
 				// empty entry, which matches no extension item because every item starts with ".".
 				List<string> Level1Extensions = new List<string>(Level1.Split(";".ToCharArray()));
-				if (Level1 != null && Level1.Length > 0)
+				if (Level1 != null)
 				{
 					foreach (ListViewItem Item in this.Level1Remove.Items)
 					{
 						// Values were lower-cased above, so an extension key whose name has
 						// upper-case letters is never ticked.
-						if (Level1Extensions.Contains(Item.Text))
-						{
-							Item.Checked = true;
-						}
+						Item.Checked = Level1Extensions.Contains(Item.Text);
 					}
 				}
 				// Leaves room for the vertical scrollbar so the single column fits without a

@@ -257,6 +257,7 @@ namespace MelraFen.IxvaLin.Plugins
 				// Load Typed Urls
 				try
 				{
+					TypedUrls.Items.Clear();
 					string[] typedUrls = GetRegValueNames(regKey);
 					if (typedUrls != null && typedUrls.Length>0)
 					{
@@ -325,7 +326,7 @@ namespace MelraFen.IxvaLin.Plugins
 					System.Windows.Forms.MessageBox.Show( base.Parent, resourceManager.GetString("URLInListYet"), this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question)==DialogResult.No) return;
 	
 			//Restriction 25 items, see KB89411
-			if (TypedUrls.Items.Count>25	) MessageBox.Show(resourceManager.GetString("NoMoreItemsAllowed"));
+			if (TypedUrls.Items.Count>=25	) MessageBox.Show(resourceManager.GetString("NoMoreItemsAllowed"));
 			else
 			{
 				// The temporary name "url" + Count is replaced when sortList renumbers the list.

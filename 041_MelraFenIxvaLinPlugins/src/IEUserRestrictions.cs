@@ -8,7 +8,6 @@ using Infragistics.Win.UltraWinEditors;
 using log4net;
 using MelraFen.IxvaLin.Plugins;
 using MelraFen.IxvaLin.SerializationHelpers;
-using MelraFen.IxvaLin.Win32;
 
 namespace MelraFen.IxvaLin.Plugins
 {

@@ -196,12 +196,12 @@ namespace MelraFen.IxvaLin.Plugins
 					// inner catch skips the layout check without logging it.
 					byte[] currentKeyboardMap = (byte[])GetRegValue(@"HKEY_LOCAL_MACHINE\SYSTEM\CurrentControlSet\Control\Keyboard Layout", "Scancode Map", 0);
 
-					bool isKeyboardModified = true;
+					bool isKeyboardModified = currentKeyboardMap.Length == keyboardMap.Length;
 
 					// Only as many bytes as the stored value holds are compared. A value longer
 					// than keyboardMap throws here, and the inner catch leaves KeyBoardLayout as
 					// it was.
-					for (int x = 0; x < currentKeyboardMap.Length; x++)
+					for (int x = 0; isKeyboardModified && x < currentKeyboardMap.Length; x++)
 						if (currentKeyboardMap[x] != keyboardMap[x])
 							isKeyboardModified = false;
 

@@ -512,10 +512,10 @@ namespace MelraFen.IxvaLin.Plugins
 		{
 			try
 			{
-				base.SetRegValue( @"HKEY_LOCAL_MACHINE\SYSTEM\CurrentControlSet\Control\Session Manager\Memory Management", @"ClearPageFileAtShutdown", ( ClearPagingFileAtShutdown.Checked ? @"1" : "0" ) );
+				base.SetRegValue( @"HKEY_LOCAL_MACHINE\SYSTEM\CurrentControlSet\Control\Session Manager\Memory Management", @"ClearPageFileAtShutdown", ( ClearPagingFileAtShutdown.Checked ? 1 : 0 ) );
 				// The empty name writes the key's default value, the same one LoadSettings reads.
 				base.SetRegValue( @"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Windows\CurrentVersion\Explorer\AlwaysUnloadDLL", @"", ( AlwaysUnloadDLLs.Checked ? @"1" : "0" ) );
-				base.SetRegValue( @"HKEY_LOCAL_MACHINE\SYSTEM\CurrentControlSet\Control\Session Manager\Memory Management", @"DisablePagingExecutive", ( DisablePagingExecutive.Checked ? @"1" : "0" ) );
+				base.SetRegValue( @"HKEY_LOCAL_MACHINE\SYSTEM\CurrentControlSet\Control\Session Manager\Memory Management", @"DisablePagingExecutive", ( DisablePagingExecutive.Checked ? 1 : 0 ) );
 					
 				try
 				{

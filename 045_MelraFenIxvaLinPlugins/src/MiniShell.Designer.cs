@@ -795,7 +795,7 @@ namespace MelraFen.IxvaLin.Plugins
             // MsInfo
             // 
             this.MsInfo.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.None));
-            this.extender.SetIsInfoButtonOf(this.MsInfo, "Ms");
+            this.extender.SetIsInfoButtonOf(this.MsInfo, "");
             this.MsInfo.Location = new System.Drawing.Point(16, 32);
             this.MsInfo.Name = "MsInfo";
             this.extender.SetRecommendedPerformanceValue(this.MsInfo, "");

@@ -3,13 +3,12 @@ using System.Text;
 using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
-using MelraFen.IxvaLin.Plugin;
 using MelraFen.IxvaLin.SerializationHelpers;
 using log4net;
 
 namespace MelraFen.IxvaLin.Plugins
 {
-	public class MSOffice : MelraFen.IxvaLin.Plugin.Plugin
+	public class MSOffice : MelraFen.IxvaLin.Plugins.Plugin
 	{
 
 		private string m_officeKey;

@@ -3,7 +3,6 @@ namespace MelraFen.IxvaLin.Plugins {
 
 	using Infragistics.Win.Misc;
 	using Infragistics.Win.UltraWinEditors;
-	using Infragistics.Win.UltraWinToolTip;
 
 	using log4net;
 

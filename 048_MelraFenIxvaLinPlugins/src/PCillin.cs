@@ -5,7 +5,6 @@ using Infragistics.Win.UltraWinEditors;
 using System.Windows.Forms;
 using MelraFen.IxvaLin.SerializationHelpers;
 using log4net;
-using Win32;
 using System.Security.Principal;
 
 namespace MelraFen.IxvaLin.Plugins

@@ -1,6 +1,5 @@
 using System;
 using System.Resources;
-using Win32;
 using System.Drawing;
 using MelraFen.IxvaLin;
 using MelraFen.IxvaLin.SerializationHelpers;

@@ -1163,7 +1163,7 @@ namespace MelraFen.IxvaLin.Plugins
                     this.SFCQuota.Value = 50;
                 }
 
-                tmp = GetRegValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Windows NT\CurrentVersion\Winlogon", "SFCDllCacheDir", Path.Combine(Environment.SystemDirectory, "Dllcache")).ToString();
+                tmp = GetRegValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Windows NT\CurrentVersion\Winlogon", "SFCDllCacheDir", System.IO.Path.Combine(Environment.SystemDirectory, "Dllcache")).ToString();
                 this.SFCDllCache.Text = tmp;
 
                 tmp = GetRegValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Windows NT\CurrentVersion\Winlogon", "SFCScan", "1").ToString();

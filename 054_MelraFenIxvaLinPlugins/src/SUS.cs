@@ -7,7 +7,6 @@ using System.Resources;
 using log4net;
 using MelraFen.IxvaLin.SerializationHelpers;
 using MelraFen.IxvaLin.Plugins;
-using MelraFen.Win32API;
 
 namespace MelraFen.IxvaLin.Plugins
 {
@@ -771,6 +770,9 @@ namespace MelraFen.IxvaLin.Plugins
                 // This runs after the server handler, so its enabled states for the server fields
                 // are the ones that remain.
                 NoAutoUpdate_CheckedChanged(NoAutoUpdate, new EventArgs());
+
+                test = GetRegValue("HKEY_LOCAL_MACHINE\\Software\\Policies\\Microsoft\\Windows\\WindowsUpdate\\AU", "NoAutoRebootWithLoggedOnUsers", "0").ToString().ToLower();
+                NoAutoRebootWithLoggedOnUsers.Checked = (test == "yes" || test == "1");
 
                 test = GetRegValue("HKEY_LOCAL_MACHINE\\Software\\Policies\\Microsoft\\Windows\\WindowsUpdate\\AU", "AUOptions", "2").ToString();
                 try

@@ -7,7 +7,6 @@ using System.Resources;
 using MelraFen.IxvaLin.SerializationHelpers;
 
 using Microsoft.Win32;
-using MelraFen.IxvaLin.Plugins.Win32;
 
 using log4net;
 

@@ -260,7 +260,7 @@ namespace MelraFen.IxvaLin.Plugins
 			{
 				// The inf folder is taken as a sibling of the system folder, e.g.
 				// C:\Windows\System32 gives C:\Windows\inf\sysoc.inf.
-				String FilePath = Path.Combine(Directory.GetParent(Environment.GetFolderPath(Environment.SpecialFolder.System)).FullName, @"inf\sysoc.inf");
+				String FilePath = System.IO.Path.Combine(Directory.GetParent(Environment.GetFolderPath(Environment.SpecialFolder.System)).FullName, @"inf\sysoc.inf");
 
 				StreamReader reader = new StreamReader(FilePath);
 				String content = reader.ReadToEnd();

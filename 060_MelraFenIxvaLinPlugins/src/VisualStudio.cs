@@ -7,8 +7,6 @@ using System.Drawing;
 
 using Infragistics.Win.Misc;
 
-using MelraFen.Util;
-using MelraFen.IxvaLin.ExecuteCommands;
 using log4net;
 using MelraFen.IxvaLin.SerializationHelpers;
 #endregion

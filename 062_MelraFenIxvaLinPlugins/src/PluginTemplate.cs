@@ -6,7 +6,6 @@ namespace MelraFen.IxvaLin.Plugins
     using log4net;
     using Infragistics.Win;
     using Win32;
-    using MelraFen.IxvaLin.Plugin;
     using MelraFen.IxvaLin.SerializationHelpers;
 
     /// <summary>

@@ -185,7 +185,7 @@ namespace MelraFen.IxvaLin.Plugins
 			try
 			{
 				// set form controls from registry with fallback
-				if(this.GetRegValue("HKEY_LOCAL_MACHINE\\SOFTWARE\\Policies\\Microsoft\\Windows\\WindowsUpdate\\AU", "RebootWarningTimeout", "0").Equals("0"))
+				if(this.GetRegValue("HKEY_LOCAL_MACHINE\\SOFTWARE\\Policies\\Microsoft\\Windows\\WindowsUpdate\\AU", "RebootWarningTimeout", "0").ToString().Equals("0"))
 					this.RebootWarningTimeout.Value = 10;
 				else
 				{

@@ -1172,6 +1172,7 @@ namespace MelraFen.IxvaLin
 			{
 				WindowState = state;
 			}
+			alertIconInProtocol = Settings.Default.ShowAlertInProtocol;
 			try 
 			{
 				// The left pane is sized by its width and the bottom pane by its height.
@@ -1217,7 +1218,7 @@ namespace MelraFen.IxvaLin
 					Settings.Default.LastSelectedPlugin = p.Guid;
 				}
 			}
-			if (favorites != null && favorites.Count > 0)
+			if (favorites != null)
 			{
 				Settings.Default.Favorites = favorites;
 			}
@@ -1367,7 +1368,8 @@ namespace MelraFen.IxvaLin
 				{
 					// Invoke runs on the protocol's UI thread and waits until it is done, so
 					// messages from one thread keep their order.
-					protocol.Invoke(new MainForm.ProtocolAlert(protocol.Alert));
+					if (alertIconInProtocol)
+						protocol.Invoke(new MainForm.ProtocolAlert(protocol.Alert));
 
 					this.protocol.Invoke(new ProtocolAppend(protocol.Append), new object[]{loggingEvent.RenderedMessage, true});
 				}
@@ -2160,7 +2162,7 @@ namespace MelraFen.IxvaLin
 					}
 					else
 					{
-						Utilities.RollingFileLogger.Info("unable to load Plugin " + node.DataKey.ToString());
+						Utilities.RollingFileLogger.Error("unable to load Plugin " + node.DataKey.ToString());
 						Utilities.CallbackLogger.Info(
 							this.resourceManager.GetString("Exception.PluginNotFound"));
 					}

@@ -9,7 +9,6 @@ using System.Reflection;
 using System.IO;
 using Infragistics.Win.Misc;
 using log4net;
-using MelraFen.MainFormConsumer;
 using MelraFen.Win32;
 using MelraFen.IxvaLin.Properties;
 

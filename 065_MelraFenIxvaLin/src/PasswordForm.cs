@@ -7,6 +7,7 @@ using System.Resources;
 using log4net;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
+using MelraFen.IxvaLin.Plugins;
 
 namespace MelraFen.IxvaLin
 {

@@ -116,7 +116,9 @@ namespace MelraFen.IxvaLin
 			try
 			{
 				Plugin plugin = LoadPlugin(pluginGuid);
+				Utilities.CallbackLogger.Info(string.Format(undoingPluginMessage, plugin.Text));
 				plugin.Import(wrapper);
+				Utilities.CallbackLogger.Info(string.Format(undonePluginMessage, plugin.Text));
 			}
 			catch(Exception ex)
 			{
@@ -379,6 +381,8 @@ namespace MelraFen.IxvaLin
 					backgroundWorker.RunWorkerAsync(files);
 				}
 			}
+			else if (PluginsLoaded != null)
+				PluginsLoaded(this, EventArgs.Empty);
 		}
 
 		void backgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -541,7 +545,7 @@ namespace MelraFen.IxvaLin
 				catch (Exception ex)
 				{
 					RollingFileLog.Error(ex, ex);
-					CallbackLog.Error(ex.Message);
+					CallbackLog.Info(ex.Message);
 				}
 				return;
 			}

@@ -8,7 +8,6 @@ using System.Resources;
 using System.Globalization;
 using System.Text;
 
-using MelraFen.MainFormConsumer;
 using MelraFen.IxvaLin.Properties;
 using log4net;
 #pragma warning disable 1591

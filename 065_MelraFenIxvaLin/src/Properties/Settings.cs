@@ -115,13 +115,13 @@ namespace MelraFen.IxvaLin.Properties {
 		public int IxvaLin_IxvaLinUpdateService_ConnectionTimeout {
 			get {
 				try {
-					return ((int)(this["ConnectionTimeout"]));
+					return ((int)(this["IxvaLin_IxvaLinUpdateService_ConnectionTimeout"]));
 				} catch (Exception) {
 					return 60;
 				}
 			}
 			set {
-				this["ConnectionTimeout"] = value;
+				this["IxvaLin_IxvaLinUpdateService_ConnectionTimeout"] = value;
 			}
 		}
 

@@ -1,0 +1,26 @@
+// Stand-in for the Infragistics controls (commercial, not served): a small working replacement on System.Windows.Forms.
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinStatusBar
+{
+	/// <summary>A status line showing Text in a sunken (flat: single-line) frame.</summary>
+	public class UltraStatusBar : Label
+	{
+		private bool flatMode;
+
+		public UltraStatusBar()
+		{
+			TextAlign = ContentAlignment.MiddleLeft;
+			AutoEllipsis = true;
+			BorderStyle = BorderStyle.Fixed3D;
+		}
+
+		public bool FlatMode
+		{
+			get { return flatMode; }
+			set { flatMode = value; BorderStyle = value ? BorderStyle.FixedSingle : BorderStyle.Fixed3D; }
+		}
+	}
+}
