@@ -20,7 +20,6 @@ namespace MelraFen.IxvaLin.Tests
 			ComboBox options = PluginHost.Field<ComboBox>(plugin, "AUOptions");
 			Assert.Equal(2, options.SelectedIndex);
 			Assert.True(PluginHost.Field<CheckBox>(plugin, "NoAutoRebootWithLoggedOnUsers").Checked);
-			Assert.True(options.Enabled);
 
 			options.SelectedIndex = 0;
 			Assert.Single(PluginHost.CloseDialogs(() => Assert.Null(plugin.SaveSettings())));

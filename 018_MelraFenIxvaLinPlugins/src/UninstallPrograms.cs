@@ -12,7 +12,6 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using log4net;
 using MelraFen.Sorters;
-using MelraFen.IxvaLin.PluginHost;
 using MelraFen.IxvaLin.SerializationHelpers;
 
 #endregion
@@ -349,7 +348,7 @@ namespace MelraFen.IxvaLin.Plugins
                             }
                             byte[] arpCache = (byte[])GetRegValue(System.IO.Path.Combine(arpCacheBaseKey, key), "SlowInfoCache", null);
                             UninstallItem uninstallItem = new UninstallItem(app, arpCache, regRoot);
-                            uninstallItem.UninstallString = GetRegValue(regRoot, "Uninstallstring", string.Empty).ToString();
+                            uninstallItem.UninstallString = GetRegValue(regRoot, "UninstallString", string.Empty).ToString();
                             ListViewItem listViewItem = Uninstall.Items.Add(uninstallItem.DisplayName);
                             string frequency;
                             // Usage counts above 10 are shown as frequently, 3 to 10 as

@@ -1098,6 +1098,7 @@ namespace MelraFen.IxvaLin.Plugins
 					// value.
 					RegistryValue = GetRegValue(RegKey, "DefaultPassWord", "").ToString();
 					DefaultPassword.Text = RegistryValue.ToString();
+					DefaultPasswordRepeat.Text = DefaultPassword.Text;
 					RegistryValue = GetRegValue(RegKey, "DefaultDomainName", "").ToString();
 					DefaultDomainName.Text = RegistryValue;
 					RegistryValue = GetRegValue(RegKey, "AutoLogonCount", "").ToString();
