@@ -1,4 +1,3 @@
-using System.Linq;
 using System.Windows.Forms;
 using MelraFen.IxvaLin.Plugins;
 using Microsoft.Win32;
@@ -18,7 +17,9 @@ namespace MelraFen.IxvaLin.Tests
 			Plugin plugin = PluginHost.Create("MelraFen.IxvaLin.Plugins.LockedDrives");
 			plugin.LoadSettings();
 			ListView drives = PluginHost.Field<ListView>(plugin, "LockDrives");
-			Assert.Equal(new[] {"C", "Z"}, new[] {drives.Items[2], drives.Items[3], drives.Items[25]}.Where(i => i.Checked).Select(i => i.Text));
+			Assert.True(drives.Items[2].Checked);
+			Assert.False(drives.Items[3].Checked);
+			Assert.True(drives.Items[25].Checked);
 
 			drives.Items[3].Checked = true;
 			string[] dialogs = PluginHost.CloseDialogs(() => Assert.Null(plugin.SaveSettings()));

@@ -14,7 +14,8 @@ namespace MelraFen.IxvaLin.Tests
 		{
 			PluginHost.Seed(Registry.LocalMachine, Winlogon, "AutoAdminLogon", "1");
 			PluginHost.Seed(Registry.LocalMachine, Winlogon, "DefaultUserName", "alice");
-			PluginHost.Seed(Registry.LocalMachine, Winlogon, "DefaultPassword", "secret");
+			// The page reads "DefaultPassWord"; Windows matches value names in any case, Mono's registry only exactly.
+			PluginHost.Seed(Registry.LocalMachine, Winlogon, "DefaultPassWord", "secret");
 			Plugin plugin = PluginHost.Create("MelraFen.IxvaLin.Plugins.SystemStart");
 			plugin.LoadSettings();
 			TextBox userName = PluginHost.Field<TextBox>(plugin, "DefaultUserName");

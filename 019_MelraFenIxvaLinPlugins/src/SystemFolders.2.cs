@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using log4net;
-using Win32;
 
 
 namespace MelraFen.IxvaLin.Plugins

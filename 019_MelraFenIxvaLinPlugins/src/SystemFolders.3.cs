@@ -5,7 +5,6 @@ using System.Diagnostics;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
-using MelraFen.IxvaLin.Win32;
 using MelraFen.IxvaLin.SerializationHelpers;
 
 namespace MelraFen.IxvaLin.Plugins
@@ -135,28 +134,29 @@ namespace MelraFen.IxvaLin.Plugins
             {
                 // Values are written only under User Shell Folders, never under Shell Folders. The
                 // writes run in this order, and an exception stops the ones after it while the
-                // ones before it stay written.
-                SetRegValue(@"HKEY_CURRENT_USER\Software\Microsoft\Windows\CurrentVersion\Explorer\User Shell Folders", "SendTo", SendTo.Text);
-                SetRegValue(@"HKEY_CURRENT_USER\Software\Microsoft\Windows\CurrentVersion\Explorer\User Shell Folders", "Start Menu", StartMenu.Text);
-                SetRegValue(@"HKEY_CURRENT_USER\Software\Microsoft\Windows\CurrentVersion\Explorer\User Shell Folders", "Desktop", Desktop.Text);
-                SetRegValue(@"HKEY_CURRENT_USER\Software\Microsoft\Windows\CurrentVersion\Explorer\User Shell Folders", "StartUp", StartUp.Text);
-                SetRegValue(@"HKEY_CURRENT_USER\Software\Microsoft\Windows\CurrentVersion\Explorer\User Shell Folders", "Recent", Recent.Text);
-                SetRegValue(@"HKEY_CURRENT_USER\Software\Microsoft\Windows\CurrentVersion\Explorer\User Shell Folders", "Favorites", Favorites.Text);
-                SetRegValue(@"HKEY_CURRENT_USER\Software\Microsoft\Windows\CurrentVersion\Explorer\User Shell Folders", "Appdata", AppData.Text);
-                SetRegValue(@"HKEY_CURRENT_USER\Software\Microsoft\Windows\CurrentVersion\Explorer\User Shell Folders", "Programs", Programs.Text);
-                SetRegValue(@"HKEY_CURRENT_USER\Software\Microsoft\Windows\CurrentVersion\Explorer\User Shell Folders", "Personal", Personal.Text);
-                SetRegValue(@"HKEY_CURRENT_USER\Software\Microsoft\Windows\CurrentVersion\Explorer\User Shell Folders", "Templates", Templates.Text);
-                SetRegValue(@"HKEY_CURRENT_USER\Software\Microsoft\Windows\CurrentVersion\Explorer\User Shell Folders", "Cache", Cache.Text);
-                SetRegValue(@"HKEY_CURRENT_USER\Software\Microsoft\Windows\CurrentVersion\Explorer\User Shell Folders", "Cookies", Cookies.Text);
-                SetRegValue(@"HKEY_CURRENT_USER\Software\Microsoft\Windows\CurrentVersion\Explorer\User Shell Folders", "History", History.Text);
+                // ones before it stay written. A "0" (LoadSettings found no value) is passed as
+                // null, so no value is written for that folder.
+                SetRegValue(@"HKEY_CURRENT_USER\Software\Microsoft\Windows\CurrentVersion\Explorer\User Shell Folders", "SendTo", SendTo.Text == "0" ? null : SendTo.Text);
+                SetRegValue(@"HKEY_CURRENT_USER\Software\Microsoft\Windows\CurrentVersion\Explorer\User Shell Folders", "Start Menu", StartMenu.Text == "0" ? null : StartMenu.Text);
+                SetRegValue(@"HKEY_CURRENT_USER\Software\Microsoft\Windows\CurrentVersion\Explorer\User Shell Folders", "Desktop", Desktop.Text == "0" ? null : Desktop.Text);
+                SetRegValue(@"HKEY_CURRENT_USER\Software\Microsoft\Windows\CurrentVersion\Explorer\User Shell Folders", "StartUp", StartUp.Text == "0" ? null : StartUp.Text);
+                SetRegValue(@"HKEY_CURRENT_USER\Software\Microsoft\Windows\CurrentVersion\Explorer\User Shell Folders", "Recent", Recent.Text == "0" ? null : Recent.Text);
+                SetRegValue(@"HKEY_CURRENT_USER\Software\Microsoft\Windows\CurrentVersion\Explorer\User Shell Folders", "Favorites", Favorites.Text == "0" ? null : Favorites.Text);
+                SetRegValue(@"HKEY_CURRENT_USER\Software\Microsoft\Windows\CurrentVersion\Explorer\User Shell Folders", "Appdata", AppData.Text == "0" ? null : AppData.Text);
+                SetRegValue(@"HKEY_CURRENT_USER\Software\Microsoft\Windows\CurrentVersion\Explorer\User Shell Folders", "Programs", Programs.Text == "0" ? null : Programs.Text);
+                SetRegValue(@"HKEY_CURRENT_USER\Software\Microsoft\Windows\CurrentVersion\Explorer\User Shell Folders", "Personal", Personal.Text == "0" ? null : Personal.Text);
+                SetRegValue(@"HKEY_CURRENT_USER\Software\Microsoft\Windows\CurrentVersion\Explorer\User Shell Folders", "Templates", Templates.Text == "0" ? null : Templates.Text);
+                SetRegValue(@"HKEY_CURRENT_USER\Software\Microsoft\Windows\CurrentVersion\Explorer\User Shell Folders", "Cache", Cache.Text == "0" ? null : Cache.Text);
+                SetRegValue(@"HKEY_CURRENT_USER\Software\Microsoft\Windows\CurrentVersion\Explorer\User Shell Folders", "Cookies", Cookies.Text == "0" ? null : Cookies.Text);
+                SetRegValue(@"HKEY_CURRENT_USER\Software\Microsoft\Windows\CurrentVersion\Explorer\User Shell Folders", "History", History.Text == "0" ? null : History.Text);
                 // The all-users folders are written under HKEY_LOCAL_MACHINE. A failure here is
                 // caught below after all the per-user writes have finished.
-                SetRegValue(@"HKEY_LOCAL_MACHINE\Software\Microsoft\Windows\CurrentVersion\Explorer\User Shell Folders", "Common Appdata", CommonAppData.Text);
-                SetRegValue(@"HKEY_LOCAL_MACHINE\Software\Microsoft\Windows\CurrentVersion\Explorer\User Shell Folders", "Common Favorites", CommonFavorites.Text);
-                SetRegValue(@"HKEY_LOCAL_MACHINE\Software\Microsoft\Windows\CurrentVersion\Explorer\User Shell Folders", "Common Programs", CommonPrograms.Text);
-                SetRegValue(@"HKEY_LOCAL_MACHINE\Software\Microsoft\Windows\CurrentVersion\Explorer\User Shell Folders", "Common Start Menu", CommonStartMenu.Text);
-                SetRegValue(@"HKEY_LOCAL_MACHINE\Software\Microsoft\Windows\CurrentVersion\Explorer\User Shell Folders", "Common Startup", CommonStartUp.Text);
-                SetRegValue(@"HKEY_LOCAL_MACHINE\Software\Microsoft\Windows\CurrentVersion\Explorer\User Shell Folders", "Common Templates", CommonTemplates.Text);
+                SetRegValue(@"HKEY_LOCAL_MACHINE\Software\Microsoft\Windows\CurrentVersion\Explorer\User Shell Folders", "Common Appdata", CommonAppData.Text == "0" ? null : CommonAppData.Text);
+                SetRegValue(@"HKEY_LOCAL_MACHINE\Software\Microsoft\Windows\CurrentVersion\Explorer\User Shell Folders", "Common Favorites", CommonFavorites.Text == "0" ? null : CommonFavorites.Text);
+                SetRegValue(@"HKEY_LOCAL_MACHINE\Software\Microsoft\Windows\CurrentVersion\Explorer\User Shell Folders", "Common Programs", CommonPrograms.Text == "0" ? null : CommonPrograms.Text);
+                SetRegValue(@"HKEY_LOCAL_MACHINE\Software\Microsoft\Windows\CurrentVersion\Explorer\User Shell Folders", "Common Start Menu", CommonStartMenu.Text == "0" ? null : CommonStartMenu.Text);
+                SetRegValue(@"HKEY_LOCAL_MACHINE\Software\Microsoft\Windows\CurrentVersion\Explorer\User Shell Folders", "Common Startup", CommonStartUp.Text == "0" ? null : CommonStartUp.Text);
+                SetRegValue(@"HKEY_LOCAL_MACHINE\Software\Microsoft\Windows\CurrentVersion\Explorer\User Shell Folders", "Common Templates", CommonTemplates.Text == "0" ? null : CommonTemplates.Text);
             }
             catch(Exception e)
             {

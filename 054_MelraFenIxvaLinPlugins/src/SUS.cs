@@ -332,7 +332,7 @@ namespace MelraFen.IxvaLin.Plugins
 			this.extender.SetTagResource(this.WUStatusServer, "WUStatusServer.Tag");
 			this.extender.SetTextResource(this.WUStatusServer, "WUStatusServer.Text");
 			this.extender.SetUseDescriptionTagFrom(this.WUStatusServer, "WUStatusServer");
-			this.extender.SetUseDescriptionTextFrom(this.WUStatusServer, "WUStatusServer");
+			this.extender.SetUseDescriptionTextFrom(this.WUStatusServer, "lblWUStatusServer");
 			// 
 			// NoAutoUpdate
 			// 

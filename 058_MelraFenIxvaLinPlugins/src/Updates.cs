@@ -156,8 +156,8 @@ namespace MelraFen.IxvaLin.Plugins
       appearance2.Image = 1;
       treeOverride1.SelectedNodeAppearance = appearance2;
       this.UpdateList.Override = treeOverride1;
-      this.extender.SetRecommendedPerformanceValue(this.UpdateList, null);
-      this.extender.SetRecommendedSecurityValue(this.UpdateList, null);
+      this.extender.SetRecommendedPerformanceValue(this.UpdateList, "");
+      this.extender.SetRecommendedSecurityValue(this.UpdateList, "");
       this.extender.SetSerializedProperty(this.UpdateList, null);
       this.UpdateList.ShowRootLines = false;
       this.UpdateList.Size = new System.Drawing.Size(424, 184);
@@ -243,6 +243,7 @@ namespace MelraFen.IxvaLin.Plugins
     {
       try
       {
+        UpdateList.Nodes.Clear();
         string[] regSubKeys;
         regSubKeys = base.GetRegSubKeys(updateKey);
 
