@@ -37,29 +37,65 @@ namespace MelraFen.IxvaLin
 		}
 
 		/// <summary>
-		/// One entry per exportable setting of each plugin, sorted by plugin; the entry's Tag is
-		/// the setting's control name.
+		/// One entry per plugin, sorted by text; the current plugin's exportable settings are
+		/// listed and checked at once. A plugin's settings are read when its entry is checked,
+		/// since that loads the plugin.
 		/// </summary>
 		private void ListSettings(Guid currentPlugin)
 		{
 			PluginManager manager = MainForm.PluginManagerInstance;
 			SortedList plugins = new SortedList();
-			foreach (DictionaryEntry entry in manager.GetPluginIdentifiers())
+			Hashtable names = manager.GetPluginIdentifiers();
+			foreach (DictionaryEntry entry in names)
 				plugins[entry.Value + "\0" + entry.Key] = entry.Key;
 
 			list.BeginUpdate();
 			foreach (DictionaryEntry entry in plugins)
 			{
 				Guid guid = (Guid)entry.Value;
-				string pluginText = manager.GetPluginText(guid);
-				SortedList settings = new SortedList(manager.GetPluginExportableControlIdentifiers(guid));
-				foreach (DictionaryEntry setting in settings)
-				{
-					ListViewItem item = AddEntry(guid, setting.Key, pluginText, Convert.ToString(setting.Value));
-					item.Checked = guid == currentPlugin;
-				}
+				if (guid == currentPlugin)
+					InsertSettings(guid, list.Items.Count);
+				else
+					AddEntry(guid, null, (string)names[guid], resourceManager.GetString("ExportAssistantForm.AllSettings"));
 			}
 			list.EndUpdate();
+			list.ItemChecked += new ItemCheckedEventHandler(this.list_ItemChecked);
+		}
+
+		/// <summary>
+		/// Inserts the plugin's exportable settings at the index, checked; the entry's Tag is the
+		/// setting's control name.
+		/// </summary>
+		private void InsertSettings(Guid plugin, int index)
+		{
+			PluginManager manager = MainForm.PluginManagerInstance;
+			string pluginText = (string)manager.GetPluginIdentifiers()[plugin];
+			SortedList settings = new SortedList(manager.GetPluginExportableControlIdentifiers(plugin));
+			foreach (DictionaryEntry setting in settings)
+			{
+				ListViewItem item = new ListViewItem(new string[] { pluginText, Convert.ToString(setting.Value) });
+				item.Name = plugin.ToString();
+				item.Tag = setting.Key;
+				item.Checked = true;
+				list.Items.Insert(index++, item);
+			}
+		}
+
+		/// <summary>
+		/// A checked plugin entry gives way to the plugin's settings.
+		/// </summary>
+		private void list_ItemChecked(object sender, ItemCheckedEventArgs e)
+		{
+			if (e.Item.Tag != null || !e.Item.Checked)
+				return;
+			int index = e.Item.Index;
+			Guid plugin = new Guid(e.Item.Name);
+			this.Cursor = Cursors.WaitCursor;
+			list.BeginUpdate();
+			list.Items.RemoveAt(index);
+			InsertSettings(plugin, index);
+			list.EndUpdate();
+			this.Cursor = Cursors.Default;
 		}
 
 		/// <summary>
@@ -71,19 +107,10 @@ namespace MelraFen.IxvaLin
 			{
 				List<KeyValuePair<Guid, string>> settings = new List<KeyValuePair<Guid, string>>();
 				foreach (ListViewItem item in list.CheckedItems)
-					settings.Add(new KeyValuePair<Guid, string>(new Guid(item.Name), (string)item.Tag));
+					if (item.Tag != null)
+						settings.Add(new KeyValuePair<Guid, string>(new Guid(item.Name), (string)item.Tag));
 				return settings;
 			}
-		}
-
-		/// <summary>
-		/// Checks the entries of a plugin's setting.
-		/// </summary>
-		internal void Check(Guid plugin, string setting)
-		{
-			foreach (ListViewItem item in list.Items)
-				if (item.Name == plugin.ToString() && (string)item.Tag == setting)
-					item.Checked = true;
 		}
 
 		/// <summary>

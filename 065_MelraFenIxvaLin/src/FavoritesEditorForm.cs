@@ -31,9 +31,10 @@ namespace MelraFen.IxvaLin
 			AddButton("FavoritesEditorForm.btnRemove.Text", new EventHandler(this.btnRemove_Click));
 			AddButton("FavoritesEditorForm.btnRename.Text", new EventHandler(this.btnRename_Click));
 
+			Hashtable names = MainForm.PluginManagerInstance.GetPluginIdentifiers();
 			foreach (DictionaryEntry entry in favorites)
 			{
-				string pluginText = MainForm.PluginManagerInstance.GetPluginText((Guid)entry.Value);
+				string pluginText = (string)names[entry.Value];
 				AddEntry((Guid)entry.Value, entry.Key, (string)entry.Key,
 					pluginText != null ? pluginText : resourceManager.GetString("Entry.PluginNotInstalled"));
 			}

@@ -59,10 +59,11 @@ namespace MelraFen.IxvaLin
 			this.guide.Text = string.Format(resourceManager.GetString("ImportAssistantForm.guide.File"), fileName);
 
 			PluginManager manager = MainForm.PluginManagerInstance;
+			Hashtable names = manager.GetPluginIdentifiers();
 			list.BeginUpdate();
 			foreach (SerializableExportInfo info in exportFileManager.Settings)
 			{
-				string pluginText = manager.GetPluginText(info.PluginGuid);
+				string pluginText = (string)names[info.PluginGuid];
 				string settingText = null;
 				if (pluginText == null)
 					pluginText = resourceManager.GetString("Entry.PluginNotInstalled");
@@ -71,7 +72,7 @@ namespace MelraFen.IxvaLin
 				ListViewItem item = AddEntry(info.PluginGuid, info, pluginText,
 					settingText != null ? settingText : info.PropertyWrapper.NameOfOwner,
 					Convert.ToString(info.PropertyWrapper.Property));
-				item.Checked = manager.GetPluginText(info.PluginGuid) != null;
+				item.Checked = names.Contains(info.PluginGuid);
 			}
 			list.EndUpdate();
 			return exportFileManager.Settings.Length;

@@ -54,13 +54,14 @@ namespace MelraFen.IxvaLin
 			}
 
 			PluginManager manager = MainForm.PluginManagerInstance;
+			Hashtable names = manager.GetPluginIdentifiers();
 			SerializableExportInfo[] records = undoFileManager.Settings;
 			DateTime newestOfCurrent = DateTime.MinValue;
 			list.BeginUpdate();
 			for (int i = records.Length - 1; i >= 0; i--)
 			{
 				SerializableExportInfo info = records[i];
-				string pluginText = manager.GetPluginText(info.PluginGuid);
+				string pluginText = (string)names[info.PluginGuid];
 				string settingText = pluginText == null ? null : manager.GetPluginSettingText(info.PluginGuid, info.PropertyWrapper.NameOfOwner);
 				ListViewItem item = AddEntry(info.PluginGuid, info, info.TimeStamp.ToString("g"),
 					pluginText != null ? pluginText : resourceManager.GetString("Entry.PluginNotInstalled"),
@@ -88,7 +89,7 @@ namespace MelraFen.IxvaLin
 			foreach (ListViewItem item in list.CheckedItems)
 			{
 				SerializableExportInfo info = (SerializableExportInfo)item.Tag;
-				if (manager.GetPluginText(info.PluginGuid) == null)
+				if (!manager.GetPluginIdentifiers().Contains(info.PluginGuid))
 					continue;
 				manager.UndoPlugin(info.PluginGuid, info.PropertyWrapper);
 				count++;
@@ -98,14 +99,6 @@ namespace MelraFen.IxvaLin
 			foreach (Guid guid in plugins)
 				manager.SavePlugin(guid);
 			return count;
-		}
-
-		/// <summary>
-		/// Checks the entry at the index (newest first).
-		/// </summary>
-		internal void Check(int index)
-		{
-			list.Items[index].Checked = true;
 		}
 
 		private void btnRestore_Click(object sender, EventArgs e)

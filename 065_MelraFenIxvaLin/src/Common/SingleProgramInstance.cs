@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
-using System.IO;
+using System.Net;
+using System.Net.Sockets;
 using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
@@ -12,9 +13,10 @@ namespace MelraFen.IxvaLin.Common
 	/// front from a second one.
 	/// </summary>
 	/// <remarks>
-	/// The first copy owns a named mutex. Mono on Unix shares no named mutex between processes, so
-	/// a running process with this program's name counts too. There a second copy asks the first
-	/// through a signal file in the temp folder, which the first one watches.
+	/// On Windows the first copy owns a named mutex, and a second one finds the first process by
+	/// its name. Mono on Unix shares no named mutex between processes and names every process
+	/// after itself, so there the first copy listens on a port of the loopback address, derived
+	/// from the identifier; a second copy cannot listen there, and connects to ask for the window.
 	/// </remarks>
 	public class SingleProgramInstance : IDisposable
 	{
@@ -28,23 +30,36 @@ namespace MelraFen.IxvaLin.Common
 		private Mutex mutex;
 		private bool ownsMutex;
 		private bool isFirst;
-		private string signalFile;
-		private FileSystemWatcher watcher;
+		private int port;
+		private TcpListener listener;
 
 		/// <param name="identifier">Name of the mutex, the same for every build.</param>
 		/// <param name="global">True: one copy per machine; false: one per user session.</param>
 		public SingleProgramInstance(string identifier, bool global)
 		{
 			mutex = new Mutex(true, (global ? "Global\\" : "Local\\") + identifier, out ownsMutex);
-			isFirst = ownsMutex && OtherProcess() == null;
-
-			signalFile = Path.Combine(Path.GetTempPath(), identifier + ".activate");
-			if (isFirst && Environment.OSVersion.Platform == PlatformID.Unix)
+			if (Environment.OSVersion.Platform != PlatformID.Unix)
 			{
-				watcher = new FileSystemWatcher(Path.GetTempPath(), identifier + ".activate");
-				watcher.Created += new FileSystemEventHandler(watcher_Signalled);
-				watcher.Changed += new FileSystemEventHandler(watcher_Signalled);
-				watcher.EnableRaisingEvents = true;
+				isFirst = ownsMutex && OtherProcess() == null;
+				return;
+			}
+
+			// A port of the dynamic range, the same for the same identifier.
+			int hash = 0;
+			foreach (char c in identifier)
+				hash = unchecked(hash * 31 + c);
+			port = 49152 + (int)((uint)hash % 16383);
+			try
+			{
+				listener = new TcpListener(IPAddress.Loopback, port);
+				listener.Start();
+				listener.BeginAcceptTcpClient(new AsyncCallback(this.Reactivated), null);
+				isFirst = true;
+			}
+			catch (SocketException)
+			{
+				listener = null;
+				isFirst = false;
 			}
 		}
 
@@ -60,7 +75,8 @@ namespace MelraFen.IxvaLin.Common
 		{
 			if (Environment.OSVersion.Platform == PlatformID.Unix)
 			{
-				File.WriteAllText(signalFile, Process.GetCurrentProcess().Id.ToString());
+				using (TcpClient client = new TcpClient())
+					client.Connect(IPAddress.Loopback, port);
 				return;
 			}
 			Process other = OtherProcess();
@@ -88,10 +104,20 @@ namespace MelraFen.IxvaLin.Common
 
 		/// <summary>
 		/// A second copy has asked for the window (Unix): the main window is restored and
-		/// activated on its own thread.
+		/// activated on its own thread, and the next request is awaited.
 		/// </summary>
-		private void watcher_Signalled(object sender, FileSystemEventArgs e)
+		private void Reactivated(IAsyncResult result)
 		{
+			try
+			{
+				listener.EndAcceptTcpClient(result).Close();
+				listener.BeginAcceptTcpClient(new AsyncCallback(this.Reactivated), null);
+			}
+			catch (ObjectDisposedException)
+			{
+				// The listener was stopped at the end of the program.
+				return;
+			}
 			if (Application.OpenForms.Count == 0)
 				return;
 			Form form = Application.OpenForms[0];
@@ -106,8 +132,8 @@ namespace MelraFen.IxvaLin.Common
 
 		public void Dispose()
 		{
-			if (watcher != null)
-				watcher.Dispose();
+			if (listener != null)
+				listener.Stop();
 			if (ownsMutex)
 				mutex.ReleaseMutex();
 			mutex.Close();
