@@ -8,7 +8,7 @@ runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.conso
 scratch=$(mktemp -d)
 trap 'rm -rf "$scratch"' EXIT
 mkdir -p "$scratch/home"
-export MONO_REGISTRY_PATH="$scratch/registry" HOME="$scratch/home" MONO_IOMAP=all TMPDIR="$scratch"
+export MONO_REGISTRY_PATH="$scratch/registry" HOME="$scratch/home" MONO_IOMAP=all TMPDIR="$scratch" FONTCONFIG_FILE="$PWD/resources/fonts.conf"
 xvfb-run -a mono "$runner" out/tests/MelraFen.IxvaLin.Tests.dll -noshadow -xml "$scratch/results.xml" | tee "$scratch/log"
 status=${PIPESTATUS[0]}
 python3 - "$scratch/results.xml" <<'PY'
