@@ -635,6 +635,8 @@ namespace MelraFen.IxvaLin
                     this.PluginsPath.Text =
                         Wrapper.PathCompactPath(
                             this.PluginsPath, this.folderBrowserDialog.SelectedPath);
+                    // The label may show the path shortened; OK saves the full one.
+                    this.PluginsPath.Tag = this.folderBrowserDialog.SelectedPath;
                 }
             }
             // Reset path to default.
@@ -644,6 +646,7 @@ namespace MelraFen.IxvaLin
                 // becomes C:\App\Plugins.
                 this.PluginsPath.Text =
                     Path.Combine(Application.StartupPath, "Plugins");
+                this.PluginsPath.Tag = null;
             }
             // Browse for a new addon path.
             else if (sender == this.SelectAddonsPath)
@@ -656,6 +659,7 @@ namespace MelraFen.IxvaLin
                     this.AddonsPath.Text =
                         Wrapper.PathCompactPath(
                             this.AddonsPath, this.folderBrowserDialog.SelectedPath);
+                    this.AddonsPath.Tag = this.folderBrowserDialog.SelectedPath;
                 }
             }
             // Reset path to default.
@@ -664,6 +668,7 @@ namespace MelraFen.IxvaLin
                 // The default is the Addons folder under the startup folder.
                 this.AddonsPath.Text =
                     Path.Combine(Application.StartupPath, "Addons");
+                this.AddonsPath.Tag = null;
             }
 
             // Save settings.
@@ -672,9 +677,9 @@ namespace MelraFen.IxvaLin
                 // Settings.Default is written only on OK. Browse and reset change only the labels,
                 // so Cancel leaves every setting as it was.
                 Settings.Default.PluginDirectory =
-                    this.PluginsPath.Text;
+                    (string)this.PluginsPath.Tag ?? this.PluginsPath.Text;
                 Settings.Default.AddOnDirectory =
-                    this.AddonsPath.Text;
+                    (string)this.AddonsPath.Tag ?? this.AddonsPath.Text;
                 // The editor limits input to 1 to 365 days with the mask "nnn", so the cast
                 // receives a whole number in that range.
                 Settings.Default.UpdateInterval =
