@@ -182,6 +182,8 @@ namespace MelraFen.IxvaLin.Tests
 			Assert.Equal(1, search.SearchFor("ixvalin test option", false, false, false));
 			search.SelectHit(0);
 			Assert.Equal(TestPlugin.Id, shown);
+			Assert.Equal(0, search.SearchFor(" ", false, false, false));
+			Assert.Equal("0 hits", PluginHost.Field<Label>(search, "lblResults").Text);
 		}
 
 		[Fact]

@@ -62,7 +62,7 @@ namespace MelraFen.IxvaLin.Plugins
             this.EnableUDMA66.Location = new System.Drawing.Point(24, 48);
             this.EnableUDMA66.Name = "EnableUDMA66";
             this.extender.SetRecommendedPerformanceValue(this.EnableUDMA66, bool.TrueString);
-            this.extender.SetRecommendedSecurityValue(this.EnableUDMA66, null);
+            this.extender.SetRecommendedSecurityValue(this.EnableUDMA66, "");
             this.extender.SetRequiresReboot(this.EnableUDMA66, true);
             this.extender.SetSerializedProperty(this.EnableUDMA66, "Checked");
             this.EnableUDMA66.Size = new System.Drawing.Size(384, 24);

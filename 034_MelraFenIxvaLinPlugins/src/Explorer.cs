@@ -51,6 +51,13 @@ namespace MelraFen.IxvaLin.Plugins
         private Infragistics.Win.Misc.UltraLabel lblShowDriveLettersFirst;
         private Infragistics.Win.UltraWinEditors.UltraComboEditor ShowDriveLettersFirst;
         private System.Windows.Forms.GroupBox gbRepair;
+        /// <summary>
+        /// This plugin's DLL in the plugin folder it is loaded from; the byte copy the program
+        /// loads has no Location.
+        /// </summary>
+        private readonly string pluginFile = System.IO.Path.Combine((string)AppDomain.CurrentDomain.GetData("PluginDirectory"),
+            System.Reflection.Assembly.GetExecutingAssembly().GetName().Name + ".dll");
+
         public Explorer() : this(null, null)
 		{
 		}
@@ -892,7 +899,7 @@ namespace MelraFen.IxvaLin.Plugins
                 // The checkbox is on only when value "29" holds exactly this assembly's path,
                 // compared case-insensitively. Any other overlay icon, or none, reads as
                 // unchecked, and saving while unchecked deletes the value.
-                NoShortcutOverlayIcon.Checked = (RegValueString == System.Reflection.Assembly.GetExecutingAssembly().Location.ToLower());
+                NoShortcutOverlayIcon.Checked = (RegValueString == pluginFile.ToLower());
 
                 // BackBitmapShell
                 RegValueString = GetRegValue(@"HKEY_CURRENT_USER\Software\Microsoft\Internet Explorer\Toolbar", "BackBitmapShell", resourceManager.GetString("NoBackBitmapShell")).ToString();
@@ -957,7 +964,7 @@ namespace MelraFen.IxvaLin.Plugins
                 SetRegValue(@"HKEY_CURRENT_USER\Software\Microsoft\Windows\CurrentVersion\Explorer", "Link", (NoShortcutTo.Checked ? "0" : "28"));
 
                 // NoShortcutOverlayIcon
-                SetRegValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Windows\CurrentVersion\Explorer\Shell Icons", "29", (NoShortcutOverlayIcon.Checked ? System.Reflection.Assembly.GetExecutingAssembly().Location : null));
+                SetRegValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Windows\CurrentVersion\Explorer\Shell Icons", "29", (NoShortcutOverlayIcon.Checked ? pluginFile : null));
 
                 // NoNavigationSound
                 if (NoNavigationSound.Checked)

@@ -338,6 +338,8 @@ namespace MelraFen.IxvaLin
 		{
 			string plugindir = Path.GetFullPath(MelraFen.IxvaLin.Properties.Settings.Default.PluginDirectory);
 			CallbackLog.Info(string.Format(resourceManager.GetString("Clue.LoadPlugins"), plugindir));
+			// The plugins are loaded from byte copies and have no Location; this names their folder.
+			AppDomain.CurrentDomain.SetData("PluginDirectory", plugindir);
 
 			string[] files = null;
 

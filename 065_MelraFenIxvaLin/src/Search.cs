@@ -167,7 +167,10 @@ namespace MelraFen.IxvaLin
 		{
 			results.Items.Clear();
 			if (searchPhrase.Trim().Length == 0)
+			{
+				lblResults.Text = string.Format(resourceManager.GetString("Search.Results"), 0);
 				return 0;
+			}
 
 			currentRequest = new SearchRequestedEventArgs(searchPhrase, caseSensitive, inHelpToo, wholeWordOnly,
 				new SearchResultFoundEventHandler(this.SearchResultFound));

@@ -10,39 +10,13 @@ namespace MelraFen.IxvaLin
 	/// </summary>
 	public class SplashForm : Form
 	{
-		private Label title;
-		private Label version;
-
 		public SplashForm()
 		{
-			this.title = new Label();
-			this.version = new Label();
 			this.SuspendLayout();
-			// 
-			// title
-			// 
-			this.title.BackColor = Color.Transparent;
-			this.title.Font = new Font(FontFamily.GenericSansSerif, 24F, FontStyle.Bold);
-			this.title.Location = new Point(16, 40);
-			this.title.Name = "title";
-			this.title.Size = new Size(368, 48);
-			this.title.Text = Application.ProductName;
-			this.title.TextAlign = ContentAlignment.MiddleCenter;
-			// 
-			// version
-			// 
-			this.version.BackColor = Color.Transparent;
-			this.version.Location = new Point(16, 104);
-			this.version.Name = "version";
-			this.version.Size = new Size(368, 40);
-			this.version.Text = "Version " + Application.ProductVersion;
-			this.version.TextAlign = ContentAlignment.TopCenter;
 			// 
 			// SplashForm
 			// 
 			this.ClientSize = new Size(400, 180);
-			this.Controls.Add(this.title);
-			this.Controls.Add(this.version);
 			this.FormBorderStyle = FormBorderStyle.FixedSingle;
 			this.ControlBox = false;
 			this.Name = "SplashForm";
@@ -60,6 +34,15 @@ namespace MelraFen.IxvaLin
 			{
 				e.Graphics.FillRectangle(brush, this.ClientRectangle);
 			}
+			// The text is painted here with the background, as the form's one Refresh() before the
+			// main window is built paints no child controls.
+			using (Font titleFont = new Font(FontFamily.GenericSansSerif, 24F, FontStyle.Bold))
+			{
+				TextRenderer.DrawText(e.Graphics, Application.ProductName, titleFont, new Rectangle(16, 40, 368, 48),
+					this.ForeColor, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+			}
+			TextRenderer.DrawText(e.Graphics, "Version " + Application.ProductVersion, this.Font,
+				new Rectangle(16, 104, 368, 40), this.ForeColor, TextFormatFlags.HorizontalCenter);
 		}
 	}
 }

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinStatusBar
 {
-	/// <summary>A status line showing Text in a sunken (flat: single-line) frame.</summary>
+	/// <summary>A status line showing Text in a sunken (flat: single-line) frame, docked at the bottom of its parent.</summary>
 	public class UltraStatusBar : Label
 	{
 		private bool flatMode;
@@ -15,6 +15,7 @@ namespace Infragistics.Win.UltraWinStatusBar
 			TextAlign = ContentAlignment.MiddleLeft;
 			AutoEllipsis = true;
 			BorderStyle = BorderStyle.Fixed3D;
+			Dock = DockStyle.Bottom;
 		}
 
 		public bool FlatMode
