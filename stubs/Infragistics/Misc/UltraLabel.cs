@@ -15,13 +15,7 @@ namespace Infragistics.Win.Misc
 		public new Appearance Appearance
 		{
 			get { if (appearance == null) Appearance = new Appearance(); return appearance; }
-			set
-			{
-				if (appearance != null) appearance.Changed -= AppearanceChanged;
-				appearance = value;
-				if (appearance != null) appearance.Changed += AppearanceChanged;
-				AppearanceChanged(this, EventArgs.Empty);
-			}
+			set { Appearance.Swap(ref appearance, value, AppearanceChanged); }
 		}
 
 		/// <summary>The space between border and text.</summary>

@@ -47,13 +47,7 @@ namespace Infragistics.Win.UltraWinDock
 		public Appearance SplitterBarAppearance
 		{
 			get { if (splitterBarAppearance == null) SplitterBarAppearance = new Appearance(); return splitterBarAppearance; }
-			set
-			{
-				if (splitterBarAppearance != null) splitterBarAppearance.Changed -= LookChanged;
-				splitterBarAppearance = value;
-				if (splitterBarAppearance != null) splitterBarAppearance.Changed += LookChanged;
-				Apply();
-			}
+			set { Appearance.Swap(ref splitterBarAppearance, value, LookChanged); }
 		}
 
 		public int SplitterBarWidth { get { return splitterBarWidth; } set { splitterBarWidth = value; Apply(); } }
@@ -183,13 +177,7 @@ namespace Infragistics.Win.UltraWinDock
 		public Appearance Appearance
 		{
 			get { if (appearance == null) Appearance = new Appearance(); return appearance; }
-			set
-			{
-				if (appearance != null) appearance.Changed -= AppearanceChanged;
-				appearance = value;
-				if (appearance != null) appearance.Changed += AppearanceChanged;
-				AppearanceChanged(this, EventArgs.Empty);
-			}
+			set { Appearance.Swap(ref appearance, value, AppearanceChanged); }
 		}
 
 		internal Color BackColor { get { return appearance == null ? Color.Empty : appearance.BackColor; } }

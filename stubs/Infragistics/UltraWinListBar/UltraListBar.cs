@@ -42,13 +42,7 @@ namespace Infragistics.Win.UltraWinListBar
 		public Appearance Appearance
 		{
 			get { if (appearance == null) Appearance = new Appearance(); return appearance; }
-			set
-			{
-				if (appearance != null) appearance.Changed -= AppearanceChanged;
-				appearance = value;
-				if (appearance != null) appearance.Changed += AppearanceChanged;
-				Refresh();
-			}
+			set { Appearance.Swap(ref appearance, value, AppearanceChanged); }
 		}
 
 		/// <summary>The row that shows the item, once its group is in a list bar.</summary>
@@ -190,13 +184,7 @@ namespace Infragistics.Win.UltraWinListBar
 		public Appearance Appearance
 		{
 			get { if (appearance == null) Appearance = new Appearance(); return appearance; }
-			set
-			{
-				if (appearance != null) appearance.Changed -= AppearanceChanged;
-				appearance = value;
-				if (appearance != null) appearance.Changed += AppearanceChanged;
-				AppearanceChanged(this, EventArgs.Empty);
-			}
+			set { Appearance.Swap(ref appearance, value, AppearanceChanged); }
 		}
 
 		public new UIElementBorderStyle BorderStyle

@@ -158,13 +158,7 @@ namespace Infragistics.Win.UltraWinToolbars
 		public Appearance Appearance
 		{
 			get { if (appearance == null) Appearance = new Appearance(); return appearance; }
-			set
-			{
-				if (appearance != null) appearance.Changed -= AppearanceChanged;
-				appearance = value;
-				if (appearance != null) appearance.Changed += AppearanceChanged;
-				owner.OnChanged();
-			}
+			set { Appearance.Swap(ref appearance, value, AppearanceChanged); }
 		}
 
 		internal System.Drawing.Image Image { get { return appearance == null ? null : appearance.Image as System.Drawing.Image; } }

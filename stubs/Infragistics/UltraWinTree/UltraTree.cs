@@ -73,19 +73,19 @@ namespace Infragistics.Win.UltraWinTree
 		public Appearance NodeAppearance
 		{
 			get { if (nodeAppearance == null) NodeAppearance = new Appearance(); return nodeAppearance; }
-			set { Swap(ref nodeAppearance, value); }
+			set { Appearance.Swap(ref nodeAppearance, value, OnChanged); }
 		}
 
 		public Appearance SelectedNodeAppearance
 		{
 			get { if (selectedNodeAppearance == null) SelectedNodeAppearance = new Appearance(); return selectedNodeAppearance; }
-			set { Swap(ref selectedNodeAppearance, value); }
+			set { Appearance.Swap(ref selectedNodeAppearance, value, OnChanged); }
 		}
 
 		public Appearance ExpandedNodeAppearance
 		{
 			get { if (expandedNodeAppearance == null) ExpandedNodeAppearance = new Appearance(); return expandedNodeAppearance; }
-			set { Swap(ref expandedNodeAppearance, value); }
+			set { Appearance.Swap(ref expandedNodeAppearance, value, OnChanged); }
 		}
 
 		public Size ImageSize { get { return imageSize; } set { imageSize = value; OnChanged(this, EventArgs.Empty); } }
@@ -97,14 +97,6 @@ namespace Infragistics.Win.UltraWinTree
 		internal object SelectedImage { get { return selectedNodeAppearance == null ? null : selectedNodeAppearance.Image; } }
 		internal object ExpandedImage { get { return expandedNodeAppearance == null ? null : expandedNodeAppearance.Image; } }
 		internal Color NodeForeColor { get { return nodeAppearance == null ? Color.Empty : nodeAppearance.ForeColor; } }
-
-		private void Swap(ref Appearance field, Appearance value)
-		{
-			if (field != null) field.Changed -= OnChanged;
-			field = value;
-			if (field != null) field.Changed += OnChanged;
-			OnChanged(this, EventArgs.Empty);
-		}
 
 		private void OnChanged(object sender, EventArgs e)
 		{

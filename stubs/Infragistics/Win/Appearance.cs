@@ -37,6 +37,18 @@ namespace Infragistics.Win
 		public Alpha BorderAlpha { get; set; }
 		public Color BorderColor3DBase { get; set; }
 
+		/// <summary>
+		/// Puts value in an owner's field, moves the owner's handler from the old appearance to the
+		/// new one, and calls it once for the new look.
+		/// </summary>
+		internal static void Swap(ref Appearance field, Appearance value, EventHandler changed)
+		{
+			if (field != null) field.Changed -= changed;
+			field = value;
+			if (field != null) field.Changed += changed;
+			changed(field, EventArgs.Empty);
+		}
+
 		private void OnChanged()
 		{
 			if (Changed != null)
