@@ -238,7 +238,7 @@ namespace MelraFen.IxvaLin.Plugins
                     }
                     try
                     {
-                        TreeNode tn = new TreeNode(resourceManager.GetString("ListOfLanguages"));
+                        UltraTreeNode tn = new UltraTreeNode(null, resourceManager.GetString("ListOfLanguages"));
                         // The property may be null, in which case the cast or foreach throws and
                         // the whole languages branch is skipped; an empty array is also left out
                         // by the count check below.
@@ -262,7 +262,7 @@ namespace MelraFen.IxvaLin.Plugins
                     } catch {
                     }
                     try {
-                        TreeNode tn = new TreeNode(resourceManager.GetString("BiosCharacteristics"));
+                        UltraTreeNode tn = new UltraTreeNode(null, resourceManager.GetString("BiosCharacteristics"));
                         ushort[] strings = (ushort[]) share["BiosCharacteristics"];
                         foreach (ushort u in strings) {
                             try {

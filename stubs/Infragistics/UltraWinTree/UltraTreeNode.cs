@@ -11,7 +11,7 @@ namespace Infragistics.Win.UltraWinTree
 		private TreeNodesCollection nodes;
 		private Override nodeOverride;
 
-		internal UltraTreeNode(string key, string text) : base(text ?? string.Empty)
+		public UltraTreeNode(string key, string text) : base(text ?? string.Empty)
 		{
 			Name = key ?? string.Empty;
 		}
@@ -172,14 +172,9 @@ namespace Infragistics.Win.UltraWinTree
 			return node;
 		}
 
-		/// <summary>Adds a copy of a plain TreeNode and its children.</summary>
-		public UltraTreeNode Add(TreeNode node)
+		public void Add(UltraTreeNode node)
 		{
-			UltraTreeNode added = Add(node.Name, node.Text);
-			added.Tag = node.Tag;
-			foreach (TreeNode child in node.Nodes)
-				added.Nodes.Add(child);
-			return added;
+			Insert(node);
 		}
 
 		public void Remove(UltraTreeNode node)
