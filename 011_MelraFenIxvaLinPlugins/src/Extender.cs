@@ -470,12 +470,17 @@ namespace MelraFen.IxvaLin.Plugins
 		[Description("Bestimmt, von welchem Control die Tag-Eigenschaft für die Ausgabe im Info-Fenster verwendet werden soll. Default=Das Control selbst.")]
 		public string GetUseDescriptionTagFrom(object o)
 		{
-			// Without a stored value, o must have a Name property. Otherwise GetProperty returns
-			// null and the chained call throws a NullReferenceException.
+			// Without a stored value, the Name property of o is used. Objects without a Name
+			// property give an empty string.
 			if ( this.useDescriptionTagFroms.Contains(o) )
 				return this.useDescriptionTagFroms[o] as string;
 			else
-				return o.GetType().GetProperty("Name").GetValue(o,null) as string;
+			{
+				PropertyInfo pi = o.GetType().GetProperty("Name");
+				if (pi == null)
+					return String.Empty;
+				return pi.GetValue(o,null) as string;
+			}
 		}
 
 		public void SetUseDescriptionTagFrom(object o, string value)
@@ -497,11 +502,16 @@ namespace MelraFen.IxvaLin.Plugins
 		[Description("Bestimmt, von welchem Control die Text-Eigenschaft für die Ausgabe im Info-Fenster verwendet werden soll. Default=Das Control selbst.")]
 		public string GetUseDescriptionTextFrom(object o)
 		{
-			// Has the same Name requirement as GetUseDescriptionTagFrom.
+			// Uses the same Name fallback as GetUseDescriptionTagFrom.
 			if ( this.useDescriptionTextFroms.Contains(o) )
 				return this.useDescriptionTextFroms[o] as string;
 			else
-				return o.GetType().GetProperty("Name").GetValue(o,null) as string;
+			{
+				PropertyInfo pi = o.GetType().GetProperty("Name");
+				if (pi == null)
+					return String.Empty;
+				return pi.GetValue(o,null) as string;
+			}
 		}
 
 		public void SetUseDescriptionTextFrom(object o, string value)
