@@ -57,6 +57,23 @@ namespace MelraFen.IxvaLin.Tests
 			Assert.Equal("beta.exe /u", command.Text);
 			command.Text = "beta.exe /uninstall";
 			Assert.Equal("beta.exe /uninstall", PluginHost.Read(Registry.LocalMachine, Uninstall + "Beta", "UninstallString"));
+			list.Items[0].Selected = false;
+
+			PluginHost.Seed(Registry.LocalMachine, Uninstall + "Gamma1", "DisplayName", "Gamma");
+			PluginHost.Seed(Registry.LocalMachine, Uninstall + "Gamma1", "UninstallString", "one.exe");
+			PluginHost.Seed(Registry.LocalMachine, Uninstall + "Gamma2", "DisplayName", "Gamma");
+			PluginHost.Seed(Registry.LocalMachine, Uninstall + "Gamma2", "UninstallString", "two.exe");
+			plugin.LoadSettings();
+			// Each entry shows its own command, and an edit goes to the selected one's key.
+			foreach(ListViewItem item in list.Items.Cast<ListViewItem>().Where(i => i.Text == "Gamma").ToArray())
+			{
+				item.Selected = true;
+				if(command.Text == "two.exe")
+					command.Text = "three.exe";
+				item.Selected = false;
+			}
+			Assert.Equal("one.exe", PluginHost.Read(Registry.LocalMachine, Uninstall + "Gamma1", "UninstallString"));
+			Assert.Equal("three.exe", PluginHost.Read(Registry.LocalMachine, Uninstall + "Gamma2", "UninstallString"));
 		}
 	}
 }

@@ -350,6 +350,7 @@ namespace MelraFen.IxvaLin.Plugins
                             UninstallItem uninstallItem = new UninstallItem(app, arpCache, regRoot);
                             uninstallItem.UninstallString = GetRegValue(regRoot, "UninstallString", string.Empty).ToString();
                             ListViewItem listViewItem = Uninstall.Items.Add(uninstallItem.DisplayName);
+                            listViewItem.Tag = uninstallItem;
                             string frequency;
                             // Usage counts above 10 are shown as frequently, 3 to 10 as
                             // occasionally, and anything else as rarely. This includes 0, which
@@ -649,12 +650,12 @@ namespace MelraFen.IxvaLin.Plugins
             if (Uninstall.SelectedItems.Count > 0)
             {
                 int selected = Uninstall.SelectedItems[0].Index;
-                // Items are matched by display name, so when two programs share a name, the first
-                // one in UninstallItems wins.
+                // Items are matched by the UninstallItem stored in the list entry's Tag, so
+                // programs that share a name are kept apart.
                 foreach (object o in UninstallItems)
                 {
                     UninstallItem ui = o as UninstallItem;
-                    if (ui.DisplayName == Uninstall.Items[selected].Text)
+                    if (ui == Uninstall.Items[selected].Tag)
                     {
                         UninstallString.Text = ui.UninstallString;
                         break;
@@ -682,7 +683,7 @@ namespace MelraFen.IxvaLin.Plugins
                             // The check that the string differs stops the registry from being
                             // written back when a selection change fills the box with the stored
                             // value.
-                            if (ui.DisplayName == Uninstall.Items[selected].Text && ui.UninstallString != UninstallString.Text)
+                            if (ui == Uninstall.Items[selected].Tag && ui.UninstallString != UninstallString.Text)
                             {
                                 ui.UninstallString = UninstallString.Text;
                                 // The registry is written on every text change, so each keystroke
