@@ -327,7 +327,7 @@ namespace MelraFen.IxvaLin.Plugins
 				int count = 0;
 				float leftMargin = e.MarginBounds.Left;
 				float topMargin = e.MarginBounds.Top;
-				string [] lines = ShortCutList.Text.Split(Environment.NewLine.ToCharArray());
+				string [] lines = ShortCutList.Text.Split(new string[] { Environment.NewLine }, StringSplitOptions.None);
 				string line = null;
 				
 				linesPerPage = e.MarginBounds.Height /
