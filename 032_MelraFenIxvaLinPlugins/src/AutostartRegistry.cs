@@ -709,19 +709,20 @@ namespace MelraFen.IxvaLin.Plugins
 				listView = this.RunOnce;
 				foreach (System.Windows.Forms.ListViewItem X in listView.SelectedItems)
 				{
-					// The entry leaves the list before the registry call. If that call throws, the
-					// exception is swallowed and the list no longer shows a value that may still
-					// be in the registry.
-					listView.Items.Remove(X);
+					// The entry leaves the list only after the registry call succeeds. If that
+					// call throws, the exception is logged and the entry stays in the list.
 					try
 					{
 						// Only run-once entries reach the registry here. Removals from the user
 						// and system lists change only the lists, because SaveSettings never
 						// writes them back.
 						base.SetRegValue((string)X.Tag, X.Text, null);
+						listView.Items.Remove(X);
 					}
-					catch
+					catch (Exception ex)
 					{
+						this.RollingFileLog.Error(ex, ex);
+						this.CallbackLog.Info(ex.Message);
 					}
 				}
 			}
