@@ -982,7 +982,7 @@ namespace MelraFen.IxvaLin.Plugins
                 // DosBoxContext
                 if (DosBoxContext.Checked)
                 {
-                    SetRegValue(@"HKEY_CLASSES_ROOT\Folder\shell\DosBox\Command", "", "cmd.exe %1");
+                    SetRegValue(@"HKEY_CLASSES_ROOT\Folder\shell\DosBox\Command", "", "cmd.exe /k cd /d \"%1\"");
                 }
                 else
                 {
