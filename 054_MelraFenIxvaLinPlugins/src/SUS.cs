@@ -763,9 +763,9 @@ namespace MelraFen.IxvaLin.Plugins
                 test = GetRegValue("HKEY_LOCAL_MACHINE\\Software\\Policies\\Microsoft\\Windows\\WindowsUpdate", "WUStatusServer", "").ToString();
                 WUStatusServer.Text = test;
 
-                // A missing value defaults to "1", so with no policy set, updates read as turned
-                // off and the dependent controls are disabled.
-                test = GetRegValue("HKEY_LOCAL_MACHINE\\Software\\Policies\\Microsoft\\Windows\\WindowsUpdate\\AU", "NoAutoUpdate", "1").ToString().ToLower();
+                // A missing value defaults to "0", so with no policy set, updates read as turned
+                // on and the dependent controls are enabled.
+                test = GetRegValue("HKEY_LOCAL_MACHINE\\Software\\Policies\\Microsoft\\Windows\\WindowsUpdate\\AU", "NoAutoUpdate", "0").ToString().ToLower();
                 NoAutoUpdate.Checked = (test == "yes" || test == "1");
                 // This runs after the server handler, so its enabled states for the server fields
                 // are the ones that remain.
