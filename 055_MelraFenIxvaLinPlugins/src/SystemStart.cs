@@ -1045,10 +1045,10 @@ namespace MelraFen.IxvaLin.Plugins
 				InitialKeyboardState.Checked = RegistryValue == "2";
 
 				RegistryValue = GetRegValue(@"HKEY_CURRENT_USER\Software\Microsoft\Windows NT\CurrentVersion\Winlogon", "ParseAutoexec", "0").ToString().ToLower();
-				// Inverted mapping: the box is checked when ParseAutoexec is "0" or "no", and a
-				// missing value also reads as "0". SaveSettings writes "0" when checked and "1"
-				// when not, so a load followed by a save keeps the meaning.
-				ParseAutoexecBat.Checked = RegistryValue == "0" || RegistryValue == "no";
+				// The box is checked when ParseAutoexec is "1" or "yes", and a missing value
+				// reads as "0". SaveSettings writes "1" when checked and "0" when not, so a load
+				// followed by a save keeps the meaning.
+				ParseAutoexecBat.Checked = RegistryValue == "1" || RegistryValue == "yes";
 
 				RegistryValue = GetRegValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Windows NT\CurrentVersion\Winlogon", "ShowLogonOptions", "0").ToString().ToLower();
 				ShowLogonOptions.Checked = RegistryValue == "1" || RegistryValue == "yes";
@@ -1141,7 +1141,7 @@ namespace MelraFen.IxvaLin.Plugins
 				// Only "2" reads back as checked, so any other stored value becomes "0" on the
 				// next save.
 				SetRegValue(@"HKEY_USERS\.DEFAULT\Control Panel\Keyboard", "InitialKeyboardIndicators", InitialKeyboardState.Checked ? "2" : "0");
-				SetRegValue(@"HKEY_CURRENT_USER\Software\Microsoft\Windows NT\CurrentVersion\Winlogon", "ParseAutoexec", ParseAutoexecBat.Checked ? "0" : "1");
+				SetRegValue(@"HKEY_CURRENT_USER\Software\Microsoft\Windows NT\CurrentVersion\Winlogon", "ParseAutoexec", ParseAutoexecBat.Checked ? "1" : "0");
 				SetRegValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Windows NT\CurrentVersion\Winlogon", "ShowLogonOptions", ShowLogonOptions.Checked ? "1" : "0");
 				// 65538 is passed as an int, matching the numeric comparison in LoadSettings. When
 				// unchecked, null is passed instead of a value.
