@@ -28,6 +28,13 @@ namespace MelraFen.IxvaLin.Tests
 			Assert.Single(plugin.SaveSettings());
 			Assert.Equal(BitConverter.GetBytes(12), PluginHost.Read(Registry.CurrentUser, FreeCell, "Won"));
 			Assert.Equal(BitConverter.GetBytes(3), PluginHost.Read(Registry.CurrentUser, FreeCell, "Streak"));
+
+			// A missing first counter leaves the others loading.
+			using(RegistryKey key = Registry.CurrentUser.OpenSubKey(FreeCell, true))
+				key.DeleteValue("AlreadyPlayed");
+			won.Value = 0;
+			plugin.LoadSettings();
+			Assert.Equal(12m, won.Value);
 		}
 	}
 }

@@ -56,36 +56,36 @@ namespace MelraFen.IxvaLin.Plugins
                 try
                 {
                     // Read raw data from Registry.
-                    Byte[] rawData = (Byte[])base.GetRegValue(freecellKey, "AlreadyPlayed", 0);
+                    Byte[] rawData = base.GetRegValue(freecellKey, "AlreadyPlayed", 0) as Byte[];
                     // Convert raw data bytes back to an int value.
                     try { AlreadyPlayed.Value = (int)BitConverter.ToInt32(rawData, 0); }
                     catch { }
 
                     // Read raw data from Registry.
-                    rawData = (Byte[])base.GetRegValue(freecellKey, "Won", 0);
+                    rawData = base.GetRegValue(freecellKey, "Won", 0) as Byte[];
                     // Convert raw data bytes back to an int value.
                     try { Won.Value = (int)BitConverter.ToInt32(rawData, 0); }
                     catch { }
 
                     // Read raw data from Registry.
-                    rawData = (Byte[])base.GetRegValue(freecellKey, "Lost", 0);
+                    rawData = base.GetRegValue(freecellKey, "Lost", 0) as Byte[];
                     // Convert raw data bytes back to an int value.
                     try { Lost.Value = (int)BitConverter.ToInt32(rawData, 0); }
                     catch { }
 
                     // Read raw data from Registry.
-                    rawData = (Byte[])base.GetRegValue(freecellKey, "Wins", 0);
+                    rawData = base.GetRegValue(freecellKey, "Wins", 0) as Byte[];
                     // Convert raw data bytes back to an int value.
                     try { Wins.Value = (int)BitConverter.ToInt32(rawData, 0); }
                     catch { }
 
                     // Read raw data from Registry.
-                    rawData = (Byte[])base.GetRegValue(freecellKey, "Losses", 0);
+                    rawData = base.GetRegValue(freecellKey, "Losses", 0) as Byte[];
                     // Convert raw data bytes back to an int value.
                     try { Losses.Value = (int)BitConverter.ToInt32(rawData, 0); }
                     catch { }
                     // Read raw data from Registry.
-                    rawData = (Byte[])base.GetRegValue(freecellKey, "Streak", 0);
+                    rawData = base.GetRegValue(freecellKey, "Streak", 0) as Byte[];
                     // Both values must read before the control is set. If either is missing or
                     // shorter than 4 bytes, Streak keeps its previous value.
                     try
