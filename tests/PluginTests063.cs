@@ -24,6 +24,12 @@ namespace MelraFen.IxvaLin.Tests
 			logErrors.Checked = false;
 			Assert.Single(PluginHost.CloseDialogs(() => Assert.Null(plugin.SaveSettings())));
 			Assert.Equal("voicewarmup", PluginHost.Read(Registry.LocalMachine, Installer, "Logging"));
+
+			// The recommended security value turns elevated installs off.
+			CheckBox elevated = PluginHost.Field<CheckBox>(plugin, "AlwaysInstallElevated");
+			elevated.Checked = true;
+			plugin.SetRecommendedValue(elevated, Plugin.RecommendedValueType.Security);
+			Assert.False(elevated.Checked);
 		}
 	}
 }

@@ -609,7 +609,7 @@ namespace MelraFen.IxvaLin.Plugins {
 			this.AlwaysInstallElevated.Location = new Point( 24, 440 );
 			this.AlwaysInstallElevated.Name = "AlwaysInstallElevated";
 			this.extender.SetRecommendedPerformanceValue( this.AlwaysInstallElevated, "" );
-			this.extender.SetRecommendedSecurityValue( this.AlwaysInstallElevated, "True" );
+			this.extender.SetRecommendedSecurityValue( this.AlwaysInstallElevated, "False" );
 			this.extender.SetSerializedProperty( this.AlwaysInstallElevated, "Checked" );
 			this.AlwaysInstallElevated.Size = new Size( 384, 24 );
 			this.AlwaysInstallElevated.TabIndex = 21;
