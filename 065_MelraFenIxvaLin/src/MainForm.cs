@@ -1372,6 +1372,11 @@ namespace MelraFen.IxvaLin
 						protocol.Invoke(new MainForm.ProtocolAlert(protocol.Alert));
 
 					this.protocol.Invoke(new ProtocolAppend(protocol.Append), new object[]{loggingEvent.RenderedMessage, true});
+
+					this.protocol.Invoke(new MethodInvoker(delegate
+					{
+						bottomTab.SelectedTab = ultraTabPageProtocol.Tab;
+					}));
 				}
 				else
 				{
@@ -1381,8 +1386,8 @@ namespace MelraFen.IxvaLin
 					}
 					
 					protocol.Append(loggingEvent.RenderedMessage, true);
+					bottomTab.SelectedTab = ultraTabPageProtocol.Tab;
 				}
-				bottomTab.SelectedTab = ultraTabPageProtocol.Tab;
 			}
 			catch
 			{
