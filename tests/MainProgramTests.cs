@@ -155,7 +155,7 @@ namespace MelraFen.IxvaLin.Tests
 					folder = node;
 			Assert.Equal(TestPlugin.Id, folder.Nodes[0].DataKey);
 			Assert.Equal(System.Drawing.Color.Blue, folder.Nodes[0].Override.NodeAppearance.ForeColor);
-			// The plugins of out/Plugins are there too, such as 015's: every DLL there, each its own Guid.
+			// The plugins of out/Plugins are there too, such as VB6's: every DLL there, each its own Guid.
 			Assert.True(manager.GetPluginIdentifiers().Contains(new Guid("AE6F5F4C-1BBF-41c7-BC3E-757864D94FE0")));
 			Assert.Equal(Directory.GetFiles(Path.Combine(PluginHost.OutputFolder, "Plugins"), "*.dll").Length + 1, manager.GetPluginIdentifiers().Count);
 		}
