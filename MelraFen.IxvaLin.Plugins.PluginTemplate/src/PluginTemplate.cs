@@ -58,31 +58,31 @@ namespace MelraFen.IxvaLin.Plugins
                     // Read raw data from Registry.
                     Byte[] rawData = base.GetRegValue(freecellKey, "AlreadyPlayed", 0) as Byte[];
                     // Convert raw data bytes back to an int value.
-                    try { AlreadyPlayed.Value = (int)BitConverter.ToInt32(rawData, 0); }
+                    try { AlreadyPlayed.Value = BitConverter.ToInt32(rawData, 0); }
                     catch { }
 
                     // Read raw data from Registry.
                     rawData = base.GetRegValue(freecellKey, "Won", 0) as Byte[];
                     // Convert raw data bytes back to an int value.
-                    try { Won.Value = (int)BitConverter.ToInt32(rawData, 0); }
+                    try { Won.Value = BitConverter.ToInt32(rawData, 0); }
                     catch { }
 
                     // Read raw data from Registry.
                     rawData = base.GetRegValue(freecellKey, "Lost", 0) as Byte[];
                     // Convert raw data bytes back to an int value.
-                    try { Lost.Value = (int)BitConverter.ToInt32(rawData, 0); }
+                    try { Lost.Value = BitConverter.ToInt32(rawData, 0); }
                     catch { }
 
                     // Read raw data from Registry.
                     rawData = base.GetRegValue(freecellKey, "Wins", 0) as Byte[];
                     // Convert raw data bytes back to an int value.
-                    try { Wins.Value = (int)BitConverter.ToInt32(rawData, 0); }
+                    try { Wins.Value = BitConverter.ToInt32(rawData, 0); }
                     catch { }
 
                     // Read raw data from Registry.
                     rawData = base.GetRegValue(freecellKey, "Losses", 0) as Byte[];
                     // Convert raw data bytes back to an int value.
-                    try { Losses.Value = (int)BitConverter.ToInt32(rawData, 0); }
+                    try { Losses.Value = BitConverter.ToInt32(rawData, 0); }
                     catch { }
                     // Read raw data from Registry.
                     rawData = base.GetRegValue(freecellKey, "Streak", 0) as Byte[];
