@@ -249,6 +249,23 @@ namespace MelraFen.IxvaLin.Tests
 		}
 
 		[Fact]
+		public void AnExportFileIsReadUpToAnObjectThatIsNoRecord()
+		{
+			string file = Path.Combine(fixture.Scratch, "foreign.ixv");
+			ExportFileManager export = new ExportFileManager(ExportFileManager.ExportFileManagerMode.Undo);
+			export.AddExportSetting(new SerializableExportInfo(TestPlugin.Id, DateTime.Now, new SerializableBackColorWrapper("Option", System.Drawing.Color.Red)));
+			export.AddExportSetting(new SerializableExportInfo(TestPlugin.Id, DateTime.Now, new SerializableValueWrapper("Option", 2.5m)));
+			export.SaveToFile(file);
+			using (FileStream stream = new FileStream(file, FileMode.Append))
+				new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Serialize(stream, new Version(1, 2));
+
+			ExportFileManager import = new ExportFileManager(ExportFileManager.ExportFileManagerMode.Undo);
+			Assert.Throws<System.Runtime.Serialization.SerializationException>(() => import.ReadFromFile(file));
+			Assert.Equal(2, import.Settings.Length);
+			Assert.Equal(System.Drawing.Color.Red, import.Settings[0].PropertyWrapper.Property);
+		}
+
+		[Fact]
 		public void RestoreWritesTheValueFromBeforeTheSave()
 		{
 			string undoFile = Path.Combine(fixture.Scratch, "Undo.bin");

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Collections;
 
@@ -56,6 +57,7 @@ namespace MelraFen.IxvaLin
       try
       {
         BinaryFormatter binaries = new BinaryFormatter();
+        binaries.Binder = new ExportInfoBinder();
         fileStream = new FileStream( filePath, FileMode.Open );
 
         while ( fileStream.Position < fileStream.Length )
@@ -193,5 +195,22 @@ namespace MelraFen.IxvaLin
     }
     
     #endregion
+
+    /// <summary>
+    /// Lets the formatter create only what export and undo files hold: the records and wrappers
+    /// of the SerializationHelpers, a Guid and a Color; any other type stops the reading.
+    /// </summary>
+    private class ExportInfoBinder : SerializationBinder
+    {
+      public override Type BindToType( string assemblyName, string typeName )
+      {
+        Type type = Type.GetType( typeName + ", " + assemblyName );
+
+        if ( type != null && ( type == typeof( Guid ) || type == typeof( System.Drawing.Color ) ||
+          type.Assembly == typeof( SerializableExportInfo ).Assembly && type.Namespace == typeof( SerializableExportInfo ).Namespace ) ) return type;
+
+        throw new SerializationException( "An export file holds no " + typeName );
+      }
+    }
   }
 }
