@@ -29,5 +29,19 @@ namespace MelraFen.IxvaLin.Tests
 			plugin.LoadSettings();
 			Assert.Equal(1, PluginHost.Field<ComboBox>(plugin, "Identity").Items.Count);
 		}
+
+		[Fact]
+		public void LoadsAndSavesTheOtherOptionsWithoutAnIdentity()
+		{
+			Registry.CurrentUser.DeleteSubKeyTree("Identities", false);
+			PluginHost.Seed(Registry.CurrentUser, @"Software\Microsoft\WAB\WAB4", "UseOutlook", 1);
+			Plugin plugin = PluginHost.Create("MelraFen.IxvaLin.Plugins.OutlookExpress");
+			plugin.LoadSettings();
+			Assert.True(PluginHost.Field<CheckBox>(plugin, "UseOutlookContacts").Checked);
+
+			PluginHost.Field<CheckBox>(plugin, "NoModifyAccs").Checked = true;
+			plugin.SaveSettings();
+			Assert.Equal(1, PluginHost.Read(Registry.LocalMachine, @"SOFTWARE\Microsoft\Outlook Express", "No Modify Accts"));
+		}
 	}
 }

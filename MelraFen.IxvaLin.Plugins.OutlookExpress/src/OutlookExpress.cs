@@ -545,7 +545,7 @@ namespace MelraFen.IxvaLin.Plugins
             {
                 // Identities
                 Identity.Items.Clear();
-                string[] subKeys = GetRegSubKeys(identityRootKey);
+                string[] subKeys = GetRegSubKeys(identityRootKey) ?? new string[0];
                 string user;
                 Infragistics.Win.ValueListItem valueListItem;
                 foreach (string subkey in subKeys)
@@ -602,22 +602,24 @@ namespace MelraFen.IxvaLin.Plugins
         {
             try
             {
-                // Maps the selected display name back to its identity subkey. This throws when
-                // nothing is selected or the name is not in the table; the outer catch then
-                // reloads the settings.
-                string identityKey = identities[Identity.SelectedItem.DisplayText].ToString();
-                identityKey = System.IO.Path.Combine(identityRootKey, identityKey);
-                identityKey = System.IO.Path.Combine(identityKey, @"Software\Microsoft\Outlook Express\5.0");
+                // Maps the selected display name back to its identity subkey. With no identity
+                // selected only the options after the identity's are written.
+                if (Identity.SelectedItem != null)
+                {
+                    string identityKey = identities[Identity.SelectedItem.DisplayText].ToString();
+                    identityKey = System.IO.Path.Combine(identityRootKey, identityKey);
+                    identityKey = System.IO.Path.Combine(identityKey, @"Software\Microsoft\Outlook Express\5.0");
 
-                SetRegValue(identityKey, "Read in Plain Text only", ReadInPlainTextOnly.Checked ? 1 : 0);
-                string mailKey = System.IO.Path.Combine(identityKey, @"Mail");
-                SetRegValue(mailKey, "Save Attachments", SaveAttachments.Checked ? 1 : 0);
-                // An empty caption is written as null, which keeps the window title value from
-                // being saved as an empty string.
-                SetRegValue(identityKey, "WindowTitle", OECaption.Text == string.Empty ? null : OECaption.Text);
-                // NoSplash is stored as the string "1" while the other options here are stored as
-                // integers. Load accepts either form.
-                SetRegValue(identityKey, "NoSplash", NoSplash.Checked ? "1" : null);
+                    SetRegValue(identityKey, "Read in Plain Text only", ReadInPlainTextOnly.Checked ? 1 : 0);
+                    string mailKey = System.IO.Path.Combine(identityKey, @"Mail");
+                    SetRegValue(mailKey, "Save Attachments", SaveAttachments.Checked ? 1 : 0);
+                    // An empty caption is written as null, which keeps the window title value from
+                    // being saved as an empty string.
+                    SetRegValue(identityKey, "WindowTitle", OECaption.Text == string.Empty ? null : OECaption.Text);
+                    // NoSplash is stored as the string "1" while the other options here are stored as
+                    // integers. Load accepts either form.
+                    SetRegValue(identityKey, "NoSplash", NoSplash.Checked ? "1" : null);
+                }
 
                 // spellcheck
                 try
